@@ -1,0 +1,67 @@
+using System.Windows.Forms;
+
+namespace GALVETEC
+{
+    public class ControlAccess
+    {
+        System.Windows.Forms.ContainerControl form;
+        ConfigControl config;
+        /// <summary>
+        /// Chains to the single-argument constructor so form is set before config.
+        /// </summary>
+        public ControlAccess(ContainerControl form,ConfigControl config):this(form)
+        {
+            this.config = config;
+        }
+        public delegate void ConfigControl(System.Windows.Forms.Control control, object obj);
+        public ContainerControl ContainerControl 
+        {
+            get 
+            {
+                return form;
+            }
+        }
+        public ControlAccess(ContainerControl form)
+        {
+            this.form = form;
+        }
+        public void setConfigControl(ConfigControl config)
+        {
+            this.config = config;
+        }
+        public ConfigControl getConfigControl()
+        {
+            return config;
+        }
+        /// <summary>
+        /// Runs config on the thread that owns control; calls from other threads are marshalled to
+        /// the UI thread through form.
+        /// </summary>
+        public void Access(System.Windows.Forms.Control control, object obj) 
+        {
+            // With no delegate set there is nothing to run, so the call returns before any thread
+            // check.
+            if (config == null)
+            {
+                return;
+            }
+            if (!control.InvokeRequired)
+            {
+                config(control, obj);
+            }
+            else
+            {
+                // Off the UI thread with no form there is no way to marshal, so the update is
+                // dropped.
+                if (form == null)
+                {
+                    return;
+                }
+                ConfigControl C = new ConfigControl(Access);
+                // Invoke blocks until the UI thread has run this same method again, where
+                // InvokeRequired is false and config runs directly.
+                form.Invoke(C, new object[] { control, obj });
+            }
+        }
+    }
+}

@@ -1,0 +1,128 @@
+using System;
+using System.IO;
+using System.Text;
+using System.Windows.Forms;
+
+namespace GALVETEC
+{
+    public static class Program
+    {
+        public static string prsmodelName;
+        /// <summary>
+        /// 应用程序的主入口点。
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            // The settings file is looked up in the current working directory, which is not
+            // necessarily the folder holding the executable when launched from a shortcut or
+            // another directory.
+            string path = System.Environment.CurrentDirectory;
+            path += @"\RS232.pfw";
+            prsmodelName = "";
+            if (!File.Exists(path))
+            {
+                MessageBox.Show(@"Open setting file failed.");
+                return;
+            }
+
+            StreamReader re = new StreamReader(path, Encoding.UTF8);
+            string str = re.ReadToEnd();
+            re.Close();
+            // Only CRLF line breaks split the file; with bare LF the whole file is one line. Empty
+            // lines are dropped, so the first non-empty line must hold the model entry.
+            string[] arr1 = str.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+            // Splitting on '=' keeps only the text between the first and second '=' as the value,
+            // so "rsModelName=VS0801H" gives "VS0801H"; an empty file yields no parts.
+            string[] arr2 = arr1.Length > 0 ? arr1[0].Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries) : new string[0];
+            // The key only has to contain "rsModelName", so surrounding text or spaces on the key
+            // side still match, but spaces around the value are not trimmed.
+            if (arr2.Length > 1 && arr2[0].Contains("rsModelName"))
+            {
+                prsmodelName = arr2[1];
+            }
+            else
+            {
+                MessageBox.Show(@"Please set modelname parameter first.");
+                return;
+            }
+
+
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            // Matching is exact and case-sensitive; any unlisted model, including one with
+            // trailing whitespace, opens the VS1814T_VS1818T window.
+            switch (prsmodelName) 
+            {
+                case "VM0808":
+                    Application.Run(new VM0808());
+                    break;
+                case "VS481A":
+                    Application.Run(new VS481A());
+                    break;
+                case "VS481B":
+                    Application.Run(new VS481B());
+                    break;
+                case "VS0401":
+                    Application.Run(new VS0201_VS0401());
+                    break;
+                case "VS0201":
+                    Application.Run(new VS0201_VS0401());
+                    break;
+                case "VS172":
+                    Application.Run(new VS172_VS174());
+                    break;
+                case "VS174":
+                    Application.Run(new VS172_VS174());
+                    break;
+                case "VM0404H":
+                    Application.Run(new VM0404H());
+                    break;
+                // This case needs the literal combined name "VS0102/0104/0108" in the settings
+                // file.
+                case "VS0102/0104/0108":
+                    Application.Run(new VS112_114_118());
+                    break;
+                case "VS482":
+                    Application.Run(new VS482());
+                    break;
+                case "VS0801H":
+                    Application.Run(new VS0801H());
+                    break;
+                case "VS1804T":
+                    Application.Run(new VS1804T_VS1808T());
+                    break;
+                case "VS1808T":
+                    Application.Run(new VS1804T_VS1808T());
+                    break;
+                case "VS0801A":
+                    Application.Run(new VS0801A());
+                    break;
+                case "VM0404":
+                    Application.Run(new VM0404());
+                    break;
+                case "VS0108HA":
+                    Application.Run(new VS0108HA());
+                    break;
+                case "VS1814T":
+                    Application.Run(new VS1814T_VS1818T());
+                    break;
+                case "VS1818T":
+                    Application.Run(new VS1814T_VS1818T());
+                    break;
+                case "VM0808H":
+                    Application.Run(new VM0808H());
+                    break;
+                case "VM1616T":
+                    Application.Run(new VM1616T());
+                    break;
+                case "VM0808T":
+                    Application.Run(new VM0808T());
+                    break;
+                default:
+                    Application.Run(new VS1814T_VS1818T());
+                    break;
+            }
+        }
+    }
+}
