@@ -23,7 +23,7 @@ namespace GALVETEC
 
         public static bool bBaudChange;
 
-        private SettingList.rsSettingList m_rsSetting = null;
+        private SettingList.rsSettingList m_rsSetting = GetModelInfo.m_SLSettings;
 
         private System.ComponentModel.IContainer components = null;
         private NoBordButton btn_9600;

@@ -58,33 +58,33 @@ namespace GALVETEC
                     Application.Run(new VM0808());
                     break;
                 case "VS481A":
-                    Application.Run(new VS481A());
+                    Application.Run(new VS481B());
                     break;
                 case "VS481B":
                     Application.Run(new VS481B());
                     break;
                 case "VS0401":
-                    Application.Run(new VS0201_VS0401());
+                    Application.Run(new VS0801A());
                     break;
                 case "VS0201":
-                    Application.Run(new VS0201_VS0401());
+                    Application.Run(new VS0801A());
                     break;
                 case "VS172":
-                    Application.Run(new VS172_VS174());
+                    Application.Run(new VS0108HA());
                     break;
                 case "VS174":
-                    Application.Run(new VS172_VS174());
+                    Application.Run(new VS0108HA());
                     break;
                 case "VM0404H":
-                    Application.Run(new VM0404H());
+                    Application.Run(new VM0808H());
                     break;
                 // This case needs the literal combined name "VS0102/0104/0108" in the settings
                 // file.
                 case "VS0102/0104/0108":
-                    Application.Run(new VS112_114_118());
+                    Application.Run(new VS0108HA());
                     break;
                 case "VS482":
-                    Application.Run(new VS482());
+                    Application.Run(new VS481B());
                     break;
                 case "VS0801H":
                     Application.Run(new VS0801H());
@@ -99,7 +99,7 @@ namespace GALVETEC
                     Application.Run(new VS0801A());
                     break;
                 case "VM0404":
-                    Application.Run(new VM0404());
+                    Application.Run(new VM0808());
                     break;
                 case "VS0108HA":
                     Application.Run(new VS0108HA());
@@ -114,7 +114,7 @@ namespace GALVETEC
                     Application.Run(new VM0808H());
                     break;
                 case "VM1616T":
-                    Application.Run(new VM1616T());
+                    Application.Run(new VM0808T());
                     break;
                 case "VM0808T":
                     Application.Run(new VM0808T());

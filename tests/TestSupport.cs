@@ -1,0 +1,73 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace GALVETEC.Tests
+{
+    /// <summary>
+    /// Shared by the tests: a working folder with its own RS232.pfw, the program's start run on a
+    /// thread of its own, and a message pump to wait on.
+    /// </summary>
+    static class TestSupport
+    {
+        /// <summary>Makes a new working folder holding RS232.pfw (CRLF lines) and moves into it.</summary>
+        public static string UseSettings(string model, int input, int output)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "galvetec-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            if (model != null)
+            {
+                File.WriteAllText(Path.Combine(dir, "RS232.pfw"), "rsModelName=" + model + "\r\nrsInput=" + input + "\r\nrsOutput=" + output + "\r\n");
+            }
+            Environment.CurrentDirectory = dir;
+            return dir;
+        }
+
+        /// <summary>
+        /// Runs Program.Main as the user starts it, waits for the first form it shows (a window or
+        /// a message box), hands it to look, closes it and returns what look returned.
+        /// </summary>
+        public static T RunMain<T>(Func<Form, T> look)
+        {
+            T result = default(T);
+            Exception error = null;
+            var main = new Thread(() =>
+            {
+                try { typeof(Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null); }
+                catch (Exception e) { error = e; }
+            });
+            main.SetApartmentState(ApartmentState.STA);
+            main.Start();
+            Form shown = null;
+            for (int i = 0; i < 300 && shown == null && main.IsAlive; i++)
+            {
+                Thread.Sleep(100);
+                shown = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.IsHandleCreated && f.Visible);
+            }
+            Assert.NotNull(shown);
+            Thread.Sleep(300);
+            shown.Invoke(new Action(() => { result = look(shown); shown.Close(); }));
+            Assert.True(main.Join(10000));
+            Assert.Null(error);
+            return result;
+        }
+
+        /// <summary>Runs the message loop of this thread until done holds or the time is up.</summary>
+        public static bool PumpUntil(Func<bool> done, int milliseconds = 5000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return done();
+        }
+    }
+}
