@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -56,6 +57,25 @@ namespace GALVETEC.Tests
             Assert.True(main.Join(10000));
             Assert.Null(error);
             return result;
+        }
+
+        /// <summary>
+        /// Starts the device stand-in (stubs/device.py) in the working folder and waits for its
+        /// COM1 link; the commands it receives land in COM1.log there.
+        /// </summary>
+        public static Process StartDevice()
+        {
+            string script = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/device.py"));
+            var device = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            device.StandardOutput.ReadLine();
+            return device;
+        }
+
+        /// <summary>The command lines that the device stand-in has received so far.</summary>
+        public static string DeviceLog()
+        {
+            string log = Path.Combine(Environment.CurrentDirectory, "COM1.log");
+            return File.Exists(log) ? File.ReadAllText(log) : "";
         }
 
         /// <summary>Runs the message loop of this thread until done holds or the time is up.</summary>

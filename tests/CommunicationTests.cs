@@ -1,0 +1,61 @@
+using System.Windows.Forms;
+using PCComm;
+using Xunit;
+
+namespace GALVETEC.Tests
+{
+    /// <summary>The serial link as a window joins it: OpenPort, WriteData, the reply in DealData.</summary>
+    public class CommunicationTests
+    {
+        static CommunicationManager Join(Form form, Label label, TextBox box)
+        {
+            form.Name = "VS481B";
+            form.Controls.Add(label);
+            form.Controls.Add(box);
+            form.Show();
+            FormMonitor.CurrentForm = form;
+            return new CommunicationManager("19200", "None", "1", "8", "COM1", label, box);
+        }
+
+        [Fact]
+        public void CommandReachesTheDeviceAndTheReplyTheLabel()
+        {
+            TestSupport.UseSettings("VS481B", 4, 4);
+            using (var device = TestSupport.StartDevice())
+            using (var form = new Form())
+            {
+                var label = new Label();
+                var comm = Join(form, label, new TextBox());
+                try
+                {
+                    Assert.True(comm.OpenPort(new com_setting().GetCommList()));
+                    Assert.Equal("Connect to 'COM1'Port.", label.Text);
+                    comm.WriteData("sw i02\r\n");
+                    Assert.True(TestSupport.PumpUntil(() => label.Text.Contains("sw i02 Command OK")), label.Text);
+                    Assert.Contains("sw i02", TestSupport.DeviceLog());
+                }
+                finally
+                {
+                    comm.ClosePort();
+                    device.Kill();
+                }
+            }
+        }
+
+        [Fact]
+        public void PortThatDoesNotExistIsReported()
+        {
+            TestSupport.UseSettings("VS481B", 4, 4);
+            using (var form = new Form())
+            {
+                var label = new Label();
+                var comm = Join(form, label, new TextBox());
+                comm.PortName = "COM9";
+                Assert.False(comm.ConnectPort());
+                Assert.Equal("The port 'COM9' doesn't exist.", label.Text);
+                Assert.False(comm.OpenPort(new[] { "COM9" }));
+                Assert.Equal("All COM Port has been used", label.Text);
+            }
+        }
+    }
+}
