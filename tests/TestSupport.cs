@@ -78,6 +78,72 @@ namespace GALVETEC.Tests
             return File.Exists(log) ? File.ReadAllText(log) : "";
         }
 
+        /// <summary>
+        /// Opens a window as the program does for the model in a new working folder, with the
+        /// device stand-in running there; Dispose closes both.
+        /// </summary>
+        public sealed class Window<T> : IDisposable where T : Form, new()
+        {
+            public readonly T Form;
+            readonly Process device;
+
+            public Window(string model, int input, int output)
+            {
+                UseSettings(model, input, output);
+                Program.prsmodelName = model;
+                device = StartDevice();
+                Form = new T();
+                Form.Show();
+                PumpUntil(() => Find("rtbDisplay").Text.Contains("Connect to"));
+            }
+
+            /// <summary>The window's control of that name, wherever it sits.</summary>
+            public Control Find(string name)
+            {
+                Control[] found = Form.Controls.Find(name, true);
+                Assert.True(found.Length > 0, name + " not found");
+                return found[0];
+            }
+
+            /// <summary>Raises Click, MouseDown and MouseUp on the control, as a left click does.</summary>
+            public Window<T> Click(string name)
+            {
+                Control c = Find(name);
+                var args = new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0);
+                Raise(c, "OnMouseDown", args);
+                Raise(c, "OnClick", EventArgs.Empty);
+                Raise(c, "OnMouseUp", args);
+                Application.DoEvents();
+                return this;
+            }
+
+            /// <summary>Waits until the device stand-in has received the command line.</summary>
+            public bool DeviceGot(string command)
+            {
+                return PumpUntil(() => DeviceLog().Split('\n').Contains(command));
+            }
+
+            /// <summary>Waits until the control's text holds the given text.</summary>
+            public bool Shows(string name, string text)
+            {
+                return PumpUntil(() => Find(name).Text.Contains(text));
+            }
+
+            static void Raise(Control c, string method, EventArgs args)
+            {
+                typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { args });
+            }
+
+            public void Dispose()
+            {
+                Form.Close();
+                Application.DoEvents();
+                Form.Dispose();
+                device.Kill();
+                device.WaitForExit();
+            }
+        }
+
         /// <summary>Runs the message loop of this thread until done holds or the time is up.</summary>
         public static bool PumpUntil(Func<bool> done, int milliseconds = 5000)
         {
