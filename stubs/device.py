@@ -5,9 +5,10 @@ Makes a pseudo-terminal in raw mode, links COM1 in the working folder to it, lis
 serial port in Mono's registry (HKLM\\Hardware\\DeviceMap\\SerialComm), and answers each CR/LF
 ended command line with the line itself and "<line> Command OK". Each command line is also
 appended to COM1.log in the working folder, so a test can see what reached the device.
-Run it from the working folder that holds RS232.pfw; it runs until it is killed.
+Run it from the working folder that holds RS232.pfw; it runs until it is stopped, and then, as an
+unplugged device, takes its link and its registry entry away.
 """
-import os, pty, sys, tty
+import os, pty, signal, sys, tty
 
 REGISTRY = "/etc/mono/registry/LocalMachine/hardware/devicemap/serialcomm"
 
@@ -23,8 +24,16 @@ def main():
     os.makedirs(REGISTRY, exist_ok=True)
     with open(os.path.join(REGISTRY, "values.xml"), "w") as f:
         f.write('<values>\n<value name="\\Device\\Serial0" type="string">%s</value>\n</values>\n' % name)
-    log = open(name + ".log", "a", buffering=1)
     print("device stand-in on %s -> %s" % (link, os.ttyname(slave)), flush=True)
+    signal.signal(signal.SIGTERM, lambda *a: sys.exit(0))
+    try:
+        serve(master, open(name + ".log", "a", buffering=1))
+    finally:
+        os.remove(link)
+        os.remove(os.path.join(REGISTRY, "values.xml"))
+
+
+def serve(master, log):
     pending = b""
     while True:
         pending += os.read(master, 4096)
