@@ -13,6 +13,13 @@ namespace GALVETEC.Tests
                 Assert.Equal("sw i02", w.Find("tb_senddata").Text);
                 Assert.True(w.DeviceGot("sw i02"));
                 Assert.True(w.Shows("rtbDisplay", "sw i02 Command OK"), w.Find("rtbDisplay").Text);
+
+                // Read Info fills in "read"; Send writes it and the reply goes to the receive box.
+                w.Click("btn_ri");
+                Assert.Equal("read", w.Find("tb_senddata").Text);
+                w.Click("btn_send");
+                Assert.True(w.DeviceGot("read"));
+                Assert.True(w.Shows("txt_RecCommand", "read"), w.Find("txt_RecCommand").Text);
             }
         }
     }
