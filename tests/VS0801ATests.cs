@@ -1,0 +1,19 @@
+using Xunit;
+
+namespace GALVETEC.Tests
+{
+    public class VS0801ATests
+    {
+        [Fact]
+        public void SwitchPortSendsTheChosenInputForAMappedModel()
+        {
+            using (var w = new TestSupport.Window<VS0801A>("VS0401", 4, 4))
+            {
+                w.Click("btn_port3");
+                Assert.Equal("sw i03", w.Find("tb_senddata").Text);
+                Assert.True(w.DeviceGot("sw i03"));
+                Assert.True(w.Shows("rtbDisplay", "sw i03 Command OK"), w.Find("rtbDisplay").Text);
+            }
+        }
+    }
+}
