@@ -1142,12 +1142,12 @@ namespace GALVETEC
             this.label_input.Visible = true;
             this.btn_port1.Visible = true;
             this.btn_port2.Visible = true;
-            this.btn_port3.Visible = true;
-            this.btn_port4.Visible = true;
-            this.btn_port5.Visible = true;
-            this.btn_port6.Visible = true;
-            this.btn_port7.Visible = true;
-            this.btn_port8.Visible = true;
+            this.btn_port3.Visible = this.m_SLSettings.rsInput >= 3;
+            this.btn_port4.Visible = this.m_SLSettings.rsInput >= 4;
+            this.btn_port5.Visible = this.m_SLSettings.rsInput >= 5;
+            this.btn_port6.Visible = this.m_SLSettings.rsInput >= 6;
+            this.btn_port7.Visible = this.m_SLSettings.rsInput >= 7;
+            this.btn_port8.Visible = this.m_SLSettings.rsInput >= 8;
             this.lab_dis.Visible = true;
             this.btn_on.Visible = true;
             this.btn_off.Visible = true;

@@ -9,6 +9,10 @@ namespace GALVETEC.Tests
         {
             using (var w = new TestSupport.Window<VS0801A>("VS0401", 4, 4))
             {
+                // Switch Port shows the model's own inputs only.
+                w.Click("btn_sw");
+                Assert.True(w.Find("btn_port4").Visible);
+                Assert.False(w.Find("btn_port5").Visible);
                 w.Click("btn_port3");
                 Assert.Equal("sw i03", w.Find("tb_senddata").Text);
                 Assert.True(w.DeviceGot("sw i03"));
