@@ -611,9 +611,9 @@ namespace GALVETEC
 
         private void sendCommand()
         {
-            // Only the bare "read" command points comm at hiddenLabel and txt_read. If comm
-            // already points there, the routing is left alone.
-            if (tb_senddata.Text.Trim() == "read")
+            // Every "read" command points comm at hiddenLabel and txt_read. If comm already
+            // points there, the routing is left alone.
+            if (tb_senddata.Text.Trim().Contains("read"))
             {
                 if (comm.DisplayWindow == null || comm.DisplayWindow == rtbDisplay)
                 {
