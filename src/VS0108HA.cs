@@ -204,7 +204,7 @@ namespace GALVETEC
 
             if (bShow)
             {
-                label_fuc.Visible = true;
+                label_fuc.Visible = false;
                 if (bOn)
                 {
                     btn_on.ForeColor = nextColor;
@@ -258,8 +258,8 @@ namespace GALVETEC
 
         private void showControls()
         {
-            // showOnOff runs first and hides label_fuc outside mode 0. The read, reset, baud and
-            // EDID show methods then turn it back on, so in mode 4 it stays hidden.
+            // showOnOff runs first and hides label_fuc (mode 0 heads with label_output). The read,
+            // reset, baud and EDID show methods then turn it back on, so in mode 4 it stays hidden.
             showOnOff();
             switch (m_which_command)
             {
