@@ -1,0 +1,42 @@
+using Xunit;
+
+namespace GALVETEC.Tests
+{
+    public class VS0108HATests
+    {
+        [Fact]
+        public void SwitchPortSendsTheChosenOutputAndPower()
+        {
+            using (var w = new TestSupport.Window<VS0108HA>("VS172", 1, 2))
+            {
+                w.Click("btn_sw").Click("btn_2").Click("btn_off");
+                Assert.Equal("sw o02 off", w.Find("tb_senddata").Text);
+                Assert.True(w.DeviceGot("sw o02 off"));
+                Assert.True(w.Shows("rtbDisplay", "sw o02 off Command OK"), w.Find("rtbDisplay").Text);
+            }
+        }
+
+        [Fact]
+        public void ReadVersionReplyShowsInTheReceiveBox()
+        {
+            using (var w = new TestSupport.Window<VS0108HA>("VS0108HA", 1, 8))
+            {
+                w.Click("btn_ri").Click("btn_version");
+                Assert.Equal("read version", w.Find("tb_senddata").Text);
+                Assert.True(w.DeviceGot("read version"));
+                Assert.True(w.Shows("txt_read", "read version Command OK"), w.Find("txt_read").Text);
+            }
+        }
+
+        [Fact]
+        public void SwitchPortKeepsItsOutputHeadingAfterAnotherSection()
+        {
+            using (var w = new TestSupport.Window<VS0108HA>("VS0108HA", 1, 8))
+            {
+                w.Click("btn_ri").Click("btn_sw");
+                Assert.True(w.Find("label_output").Visible);
+                Assert.False(w.Find("label_fuc").Visible);
+            }
+        }
+    }
+}
