@@ -204,7 +204,7 @@ namespace GALVETEC
 
             if (bShow)
             {
-                label_fuc.Visible = true;
+                label_fuc.Visible = false;
                 if (bOn)
                 {
                     btn_on.ForeColor = nextColor;
@@ -258,8 +258,8 @@ namespace GALVETEC
 
         private void showControls()
         {
-            // showOnOff runs first and hides label_fuc outside mode 0. The read, reset, baud and
-            // EDID show methods then turn it back on, so in mode 4 it stays hidden.
+            // showOnOff runs first and hides label_fuc (mode 0 heads with label_output). The read,
+            // reset, baud and EDID show methods then turn it back on, so in mode 4 it stays hidden.
             showOnOff();
             switch (m_which_command)
             {
@@ -611,9 +611,9 @@ namespace GALVETEC
 
         private void sendCommand()
         {
-            // Only the bare "read" command points comm at hiddenLabel and txt_read. If comm
-            // already points there, the routing is left alone.
-            if (tb_senddata.Text.Trim() == "read")
+            // Every "read" command points comm at hiddenLabel and txt_read. If comm already
+            // points there, the routing is left alone.
+            if (tb_senddata.Text.Trim().Contains("read"))
             {
                 if (comm.DisplayWindow == null || comm.DisplayWindow == rtbDisplay)
                 {
