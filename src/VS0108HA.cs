@@ -291,12 +291,12 @@ namespace GALVETEC
             label_output.Visible = true;
             btn_1.Visible = true;
             btn_2.Visible = true;
-            btn_3.Visible = true;
-            btn_4.Visible = true;
-            btn_5.Visible = true;
-            btn_6.Visible = true;
-            btn_7.Visible = true;
-            btn_8.Visible = true;
+            btn_3.Visible = m_SLSettings.rsOutput >= 3;
+            btn_4.Visible = m_SLSettings.rsOutput >= 4;
+            btn_5.Visible = m_SLSettings.rsOutput >= 5;
+            btn_6.Visible = m_SLSettings.rsOutput >= 6;
+            btn_7.Visible = m_SLSettings.rsOutput >= 7;
+            btn_8.Visible = m_SLSettings.rsOutput >= 8;
             btn_all.Visible = true;
             btn_on.Visible = true;
             btn_off.Visible = true;

@@ -9,7 +9,11 @@ namespace GALVETEC.Tests
         {
             using (var w = new TestSupport.Window<VS0108HA>("VS172", 1, 2))
             {
-                w.Click("btn_sw").Click("btn_2").Click("btn_off");
+                w.Click("btn_sw");
+                // Switch Port shows the model's own outputs only.
+                Assert.True(w.Find("btn_2").Visible);
+                Assert.False(w.Find("btn_3").Visible);
+                w.Click("btn_2").Click("btn_off");
                 Assert.Equal("sw o02 off", w.Find("tb_senddata").Text);
                 Assert.True(w.DeviceGot("sw o02 off"));
                 Assert.True(w.Shows("rtbDisplay", "sw o02 off Command OK"), w.Find("rtbDisplay").Text);
