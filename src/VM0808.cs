@@ -648,10 +648,9 @@ namespace GALVETEC
                 btnNo = 0;
                 //Restore the combo_output first item to the original status,and restore the combo_output last item to the original position.
                 combo_output.Items[0] = "Port1(*)";
-                // Index 8 is the trailing "*" (all outputs) item. This holds only when rsInput is
-                // 8, giving Port1..Port8 at 0..7. The "(*)" marker moves to Port1 for switching
-                // and to "*" for mute. The selected index is not changed.
-                combo_output.Items[8] = "*";
+                // The last index is the trailing "*" (all outputs) item. The "(*)" marker moves to
+                // Port1 for switching and to "*" for mute. The selected index is not changed.
+                combo_output.Items[combo_output.Items.Count - 1] = "*";
 
             }
             else if (btnName == btn_edid.Name)
@@ -663,7 +662,7 @@ namespace GALVETEC
                 btnNo = 2;
                 // Mute marks "all outputs" as its default, so the marker moves from Port1 to "*".
                 combo_output.Items[0] = "Port1";
-                combo_output.Items[8] = "*(*)";
+                combo_output.Items[combo_output.Items.Count - 1] = "*(*)";
             }
             else if (btnName == btn_prl.Name)
             {
