@@ -879,11 +879,11 @@ namespace GALVETEC
         }
         private void sendCommand()
         {
-            // Replies to "read o*" go into the multi-line txt_read, with hiddenLabel as the
+            // Replies to "read" commands go into the multi-line txt_read, with hiddenLabel as the
             // display window. All other replies go to rtbDisplay. Old text is cleared only when
             // the routing actually switches. The current display window is then emptied before
             // each write.
-            if (tb_senddata.Text.Trim().Contains("read o*"))
+            if (tb_senddata.Text.Trim().Contains("read"))
             {
                 if ((comm.DisplayWindow == null) || (comm.DisplayWindow != this.hiddenLabel))
                 {
@@ -1029,8 +1029,7 @@ namespace GALVETEC
         }
         /// <summary>
         /// ri_audio and ri_video give e.g. "read o02 audio". ri_read gives "read o02 " or "read o*
-        /// ". Edid and version ignore the output. "read o* " is the form that sendCommand routes
-        /// into txt_read.
+        /// ". Edid and version ignore the output.
         /// </summary>
         private void readCommand()
         {

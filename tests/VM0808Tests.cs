@@ -36,5 +36,19 @@ namespace GALVETEC.Tests
                 Assert.Equal("*", output.Items[4]);
             }
         }
+
+        [Fact]
+        public void ReadInfoRepliesShowInTheReceiveBox()
+        {
+            using (var w = new TestSupport.Window<VM0808>("VM0808", 8, 8))
+            {
+                w.Click("btn_ri");
+                ((ComboBox)w.Find("combo_output")).SelectedIndex = 1;
+                w.Click("ri_audio");
+                Assert.Equal("read o02 audio", w.Find("tb_senddata").Text);
+                Assert.True(w.DeviceGot("read o02 audio"));
+                Assert.True(w.Shows("txt_read", "read o02 audio Command OK"), w.Find("txt_read").Text);
+            }
+        }
     }
 }
