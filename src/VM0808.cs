@@ -590,7 +590,7 @@ namespace GALVETEC
             string strTemp = combo_input.SelectedText;
             if (comm.DisplayWindow == null)
                 comm.DisplayWindow = rtbDisplay;
-            comm.WriteData(tb_senddata.Text.Trim() + "\r\n");
+            sendCommand();
             //wait serial port open and get back  ack
             if (tb_senddata.Text.Contains("baud"))
             {

@@ -50,5 +50,18 @@ namespace GALVETEC.Tests
                 Assert.True(w.Shows("txt_read", "read o02 audio Command OK"), w.Find("txt_read").Text);
             }
         }
+
+        [Fact]
+        public void SendAfterReadInfoShowsTheReplyInTheLabel()
+        {
+            using (var w = new TestSupport.Window<VM0808>("VM0808", 8, 8))
+            {
+                w.Click("btn_ri").Click("ri_version");
+                Assert.True(w.Shows("txt_read", "read version Command OK"), w.Find("txt_read").Text);
+                w.Click("btn_sw").Click("btn_send");
+                Assert.True(w.DeviceGot("sw o01 i01"));
+                Assert.True(w.Shows("rtbDisplay", "sw o01 i01 Command OK"), w.Find("rtbDisplay").Text);
+            }
+        }
     }
 }
