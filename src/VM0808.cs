@@ -590,7 +590,7 @@ namespace GALVETEC
             string strTemp = combo_input.SelectedText;
             if (comm.DisplayWindow == null)
                 comm.DisplayWindow = rtbDisplay;
-            comm.WriteData(tb_senddata.Text.Trim() + "\r\n");
+            sendCommand();
             //wait serial port open and get back  ack
             if (tb_senddata.Text.Contains("baud"))
             {
@@ -648,10 +648,9 @@ namespace GALVETEC
                 btnNo = 0;
                 //Restore the combo_output first item to the original status,and restore the combo_output last item to the original position.
                 combo_output.Items[0] = "Port1(*)";
-                // Index 8 is the trailing "*" (all outputs) item. This holds only when rsInput is
-                // 8, giving Port1..Port8 at 0..7. The "(*)" marker moves to Port1 for switching
-                // and to "*" for mute. The selected index is not changed.
-                combo_output.Items[8] = "*";
+                // The last index is the trailing "*" (all outputs) item. The "(*)" marker moves to
+                // Port1 for switching and to "*" for mute. The selected index is not changed.
+                combo_output.Items[combo_output.Items.Count - 1] = "*";
 
             }
             else if (btnName == btn_edid.Name)
@@ -663,7 +662,7 @@ namespace GALVETEC
                 btnNo = 2;
                 // Mute marks "all outputs" as its default, so the marker moves from Port1 to "*".
                 combo_output.Items[0] = "Port1";
-                combo_output.Items[8] = "*(*)";
+                combo_output.Items[combo_output.Items.Count - 1] = "*(*)";
             }
             else if (btnName == btn_prl.Name)
             {
@@ -880,11 +879,11 @@ namespace GALVETEC
         }
         private void sendCommand()
         {
-            // Replies to "read o*" go into the multi-line txt_read, with hiddenLabel as the
+            // Replies to "read" commands go into the multi-line txt_read, with hiddenLabel as the
             // display window. All other replies go to rtbDisplay. Old text is cleared only when
             // the routing actually switches. The current display window is then emptied before
             // each write.
-            if (tb_senddata.Text.Trim().Contains("read o*"))
+            if (tb_senddata.Text.Trim().Contains("read"))
             {
                 if ((comm.DisplayWindow == null) || (comm.DisplayWindow != this.hiddenLabel))
                 {
@@ -1030,8 +1029,7 @@ namespace GALVETEC
         }
         /// <summary>
         /// ri_audio and ri_video give e.g. "read o02 audio". ri_read gives "read o02 " or "read o*
-        /// ". Edid and version ignore the output. "read o* " is the form that sendCommand routes
-        /// into txt_read.
+        /// ". Edid and version ignore the output.
         /// </summary>
         private void readCommand()
         {
