@@ -51,6 +51,7 @@ namespace GALVETEC.Tests
                 Thread.Sleep(100);
                 shown = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.IsHandleCreated && f.Visible);
             }
+            Assert.Null(error);
             Assert.NotNull(shown);
             Thread.Sleep(300);
             shown.Invoke(new Action(() => { result = look(shown); shown.Close(); }));
