@@ -258,16 +258,15 @@ namespace GALVETEC
 							DateTime  t1 = Convert.ToDateTime(dr["NextRun_DateTime"]);
 							if ((t1.Minute) > sdt.Minute)
 							{
-								// Convert.ToInt32 rounds to the nearest hour, and the minute test
-								// decides whether that hour's slot is still ahead. Example: run
-								// 09:30, now 12:10: 2.67 h rounds to 3 and 30 > 10, so next is
-								// 12:30. At 12:45, 3.25 h rounds to 3 and 30 <= 45, so next is
-								// 13:30.
-								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(ts1.TotalHours));
+								// The minute test decides whether this hour's slot is still ahead.
+								// Example: run 09:30, now 12:10: 2.67 h rounds up to 3 and 30 > 10,
+								// so next is 12:30. At 12:45, 3.25 h truncates to 3 and
+								// 30 <= 45, so next is 3 + 1 hours on, 13:30.
+								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(Math.Ceiling(ts1.TotalHours)));
 							}
 							else
 							{
-								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(ts1.TotalHours) + 1);
+								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(Math.Truncate(ts1.TotalHours)) + 1);
 							}
 						}
 						else

@@ -882,11 +882,11 @@ namespace GALVETEC
 							DateTime _x = Convert.ToDateTime(dr["NextRun_DateTime"]);
 							if (_x.Minute > sdt.Minute)
 							{
-								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(hxz.TotalHours));
+								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(Math.Ceiling(hxz.TotalHours)));
 							}
 							else
 							{
-								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(hxz.TotalHours) + 1);
+								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(Math.Truncate(hxz.TotalHours)) + 1);
 							}
 						}
 						else
