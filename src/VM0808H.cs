@@ -311,17 +311,16 @@ namespace GALVETEC
 						String Start_Min = t2.ToShortTimeString();
 						String Min = sdt.ToShortTimeString();
 						DateTime s1 = Convert.ToDateTime(Start_Min);
+						DateTime day = sdt;
 						if (s1.CompareTo(Convert.ToDateTime(Min)) < 0)
 						{
-							// sdt itself is reassigned here and in the Monthly branch, so later
-							// rows in this loop and lastTime see the shifted value.
-							sdt= sdt.AddDays(1);
+							day= sdt.AddDays(1);
 						}
-						sdt = new DateTime(sdt.Year, sdt.Month, sdt.Day, Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
+						day = new DateTime(day.Year, day.Month, day.Day, Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
 
 						DateTime transformDt = new DateTime();
 						String transforWeek = dr["Condition"].ToString();
-						DateChangeWeek.GetDatebyWeek(ref transformDt, transforWeek, ref sdt);
+						DateChangeWeek.GetDatebyWeek(ref transformDt, transforWeek, ref day);
 						model.NextRun_DateTime1 = transformDt;
 
 					} 
@@ -330,14 +329,15 @@ namespace GALVETEC
 						// Condition is the day of the month. Example: Condition 5 on the 20th
 						// gives the 5th of next month at Start_Hour:Start_Min. A day equal to
 						// today stays in this month.
+						DateTime month = sdt;
 						if (Convert.ToInt32(dr["Condition"])<sdt.Day)
 						{
-							sdt = sdt.AddMonths(1);
+							month = sdt.AddMonths(1);
 						}
 						// The DateTime constructor throws when the day is past the month's end,
 						// such as 31 in April. Nothing here catches it, so lastTime keeps its old
 						// value and the next tick runs catch-up again.
-						model.NextRun_DateTime1 = new DateTime(sdt.Year, sdt.Month, Convert.ToInt32(dr["Condition"]), Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
+						model.NextRun_DateTime1 = new DateTime(month.Year, month.Month, Convert.ToInt32(dr["Condition"]), Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
 					}
 					bll.updateNext_RunTimeFromdormancy(model);
 				}

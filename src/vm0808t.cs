@@ -934,15 +934,16 @@ namespace GALVETEC
 						string a = DateTime.ToShortTimeString();
 						string b = sdt.ToShortTimeString();
 						DateTime q = System.Convert.ToDateTime(a);
+						DateTime day = sdt;
 						if (q.CompareTo(System.Convert.ToDateTime(b)) < 0)
 						{
-							sdt = sdt.AddDays(1);
+							day = sdt.AddDays(1);
 						}
-						sdt = new System.DateTime(sdt.Year, sdt.Month, sdt.Day, Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
+						day = new System.DateTime(day.Year, day.Month, day.Day, Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
 
 						DateTime time = new DateTime();
 						string xx = dr["Condition"].ToString();
-						DateChangeWeek.GetDatebyWeek(ref time, xx, ref sdt);
+						DateChangeWeek.GetDatebyWeek(ref time, xx, ref day);
 						model.NextRun_DateTime1 = time;
 					}
 					else if (dr["Repeat"].ToString() == "Monthly")
@@ -951,11 +952,12 @@ namespace GALVETEC
 						// to next month. The DateTime constructor throws when Condition exceeds
 						// the month's length, such as 31 in April. That ends the tick before
 						// lastTime is updated.
+						DateTime month = sdt;
 						if (Convert.ToInt32(dr["Condition"]) < sdt.Day)
 						{
-							sdt = sdt.AddMonths(1);
+							month = sdt.AddMonths(1);
 						}
-						model.NextRun_DateTime1 = new System.DateTime(sdt.Year, sdt.Month, Convert.ToInt32(dr["Condition"]), Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
+						model.NextRun_DateTime1 = new System.DateTime(month.Year, month.Month, Convert.ToInt32(dr["Condition"]), Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
 
 					}
 					// Each row is written back on its own. A failure partway leaves the earlier
