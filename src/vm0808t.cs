@@ -115,6 +115,8 @@ namespace GALVETEC
 			// The form starts on the Switch tab, so ClickButton highlights btn_sw.
 			m_which_command = 0;
 			ClickButton();
+
+			FormMonitor.CurrentForm = this;
 		}
 
 		#region 定义函数
