@@ -63,7 +63,9 @@ namespace GALVETEC
         /// <summary>
         /// The row as the fields give it. NextRun_DateTime is the first run at or after the start:
         /// the start itself, for Weekly the first day of the chosen weekday, for Monthly the first
-        /// month that has the chosen day. Returns null, with a message, for a row that cannot run.
+        /// month that has the chosen day. For a repeating row, runs before the coming minute are
+        /// skipped, since the minute tick only sends rows due in its own or the following minute. Returns null, with a message, for a row
+        /// that cannot run.
         /// </summary>
         ScheduleModel readFields()
         {
@@ -76,6 +78,8 @@ namespace GALVETEC
             DateTime end = dtp_endDate.Value.Date.AddHours((int)nud_endHour.Value).AddMinutes((int)nud_endMin.Value);
             string repeat = cb_repeat.Text;
             string condition = cb_condition.Text;
+            DateTime now = DateTime.Now;
+            DateTime coming = now.Date.AddHours(now.Hour).AddMinutes(now.Minute + 1);
             DateTime next = start;
             if (repeat == "Weekly")
             {
@@ -85,11 +89,30 @@ namespace GALVETEC
             {
                 int day = Convert.ToInt32(condition);
                 DateTime month = start.AddDays(1 - start.Day);
-                while (day > DateTime.DaysInMonth(month.Year, month.Month) || month.AddDays(day - 1) < start)
+                while (day > DateTime.DaysInMonth(month.Year, month.Month) || month.AddDays(day - 1) < start || month.AddDays(day - 1) < coming)
                 {
                     month = month.AddMonths(1);
                 }
                 next = month.AddDays(day - 1);
+            }
+            if (next < coming)
+            {
+                TimeSpan behind = coming - next;
+                switch (repeat)
+                {
+                    case "Minute":
+                        next = next.AddMinutes(Math.Ceiling(behind.TotalMinutes / Convert.ToInt32(condition)) * Convert.ToInt32(condition));
+                        break;
+                    case "Hourly":
+                        next = next.AddHours(Math.Ceiling(behind.TotalHours / Convert.ToInt32(condition)) * Convert.ToInt32(condition));
+                        break;
+                    case "Daily":
+                        next = next.AddDays(Math.Ceiling(behind.TotalDays));
+                        break;
+                    case "Weekly":
+                        next = next.AddDays(Math.Ceiling(behind.TotalDays / 7) * 7);
+                        break;
+                }
             }
             if (next >= end)
             {
