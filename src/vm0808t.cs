@@ -115,6 +115,8 @@ namespace GALVETEC
 			// The form starts on the Switch tab, so ClickButton highlights btn_sw.
 			m_which_command = 0;
 			ClickButton();
+
+			FormMonitor.CurrentForm = this;
 		}
 
 		#region 定义函数
@@ -882,11 +884,11 @@ namespace GALVETEC
 							DateTime _x = Convert.ToDateTime(dr["NextRun_DateTime"]);
 							if (_x.Minute > sdt.Minute)
 							{
-								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(hxz.TotalHours));
+								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(Math.Ceiling(hxz.TotalHours)));
 							}
 							else
 							{
-								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(hxz.TotalHours) + 1);
+								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(Math.Truncate(hxz.TotalHours)) + 1);
 							}
 						}
 						else
@@ -934,15 +936,16 @@ namespace GALVETEC
 						string a = DateTime.ToShortTimeString();
 						string b = sdt.ToShortTimeString();
 						DateTime q = System.Convert.ToDateTime(a);
+						DateTime day = sdt;
 						if (q.CompareTo(System.Convert.ToDateTime(b)) < 0)
 						{
-							sdt = sdt.AddDays(1);
+							day = sdt.AddDays(1);
 						}
-						sdt = new System.DateTime(sdt.Year, sdt.Month, sdt.Day, Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
+						day = new System.DateTime(day.Year, day.Month, day.Day, Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
 
 						DateTime time = new DateTime();
 						string xx = dr["Condition"].ToString();
-						DateChangeWeek.GetDatebyWeek(ref time, xx, ref sdt);
+						DateChangeWeek.GetDatebyWeek(ref time, xx, ref day);
 						model.NextRun_DateTime1 = time;
 					}
 					else if (dr["Repeat"].ToString() == "Monthly")
@@ -951,11 +954,12 @@ namespace GALVETEC
 						// to next month. The DateTime constructor throws when Condition exceeds
 						// the month's length, such as 31 in April. That ends the tick before
 						// lastTime is updated.
+						DateTime month = sdt;
 						if (Convert.ToInt32(dr["Condition"]) < sdt.Day)
 						{
-							sdt = sdt.AddMonths(1);
+							month = sdt.AddMonths(1);
 						}
-						model.NextRun_DateTime1 = new System.DateTime(sdt.Year, sdt.Month, Convert.ToInt32(dr["Condition"]), Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
+						model.NextRun_DateTime1 = new System.DateTime(month.Year, month.Month, Convert.ToInt32(dr["Condition"]), Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
 
 					}
 					// Each row is written back on its own. A failure partway leaves the earlier
