@@ -1074,10 +1074,10 @@ namespace GALVETEC
 			if (btnName == btn_sw.Name)
 			{
 				pressIndex = 1;
-                // Index 8 is the "*" entry only when rsInput is 8. The "(*)" marker moves to Port1
-                // in switch mode and to "*" in mute mode.
+                // The last entry is "*". The "(*)" marker moves to Port1 in switch mode and to "*"
+                // in mute mode.
                 combo_output.Items[0] = "Port1" + "(*)";
-                combo_output.Items[8] = "*";
+                combo_output.Items[combo_output.Items.Count - 1] = "*";
 			}
 			else if (btnName == btn_schedule.Name)
 			{
@@ -1090,7 +1090,7 @@ namespace GALVETEC
 			else if (btnName == btn_mute.Name)
 			{
 				combo_output.Items[0] = "Port1";
-                combo_output.Items[8] = "*" + "(*)";
+                combo_output.Items[combo_output.Items.Count - 1] = "*" + "(*)";
 				pressIndex = 4;
 			}
 			else if (btnName == btn_prl.Name)
