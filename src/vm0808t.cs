@@ -115,6 +115,8 @@ namespace GALVETEC
 			// The form starts on the Switch tab, so ClickButton highlights btn_sw.
 			m_which_command = 0;
 			ClickButton();
+
+			FormMonitor.CurrentForm = this;
 		}
 
 		#region 定义函数
@@ -692,16 +694,15 @@ namespace GALVETEC
 			if (str == btn_sw.Name)
 			{
 				binder = 0;
-				// Only the labels change, moving the "(*)" default marker. Index 9 is "*" only
-				// when the list has 10 items, and a shorter list throws here.
+				// Only the labels change, moving the "(*)" default marker. The last item is "*".
 				combo_output.Items[0] = "Port1(*)";
-				combo_output.Items[9] = "*";
+				combo_output.Items[combo_output.Items.Count - 1] = "*";
 			}
 			else if (str == btn_mute.Name)
 			{
 				binder = 1;
 				combo_output.Items[0] = "Port1";
-				combo_output.Items[9] = "*(*)";
+				combo_output.Items[combo_output.Items.Count - 1] = "*(*)";
 			}
 			else if (str == btn_prl.Name)
 			{
@@ -711,7 +712,7 @@ namespace GALVETEC
 			{
 				binder = 3;
 				combo_output.Items[0] = "Port1";
-				combo_output.Items[9] = "*(*)";
+				combo_output.Items[combo_output.Items.Count - 1] = "*(*)";
 			}
 			else if (str == btn_setting.Name)
 			{
@@ -1175,8 +1176,8 @@ namespace GALVETEC
 
 		/// <summary>
 		/// Output index maps to o01..o09 and o10 upward, Count-2 to "ol1" and the last item to
-		/// "o*". An input index below rsInput gives i0n, and rsInput gives il1. The address index
-		/// equals the address: a00..a09, a10..a15, and the last item gives a*. With every first
+		/// "o*". An input index below rsInput gives i01 upward, and rsInput gives il1. The address
+		/// index equals the address: a00..a09, a10..a15, and the last item gives a*. With every first
 		/// item selected this yields "sw o01 i01 a00 ".
 		/// </summary>
 		private string swCommand(int outputIndex, string temp)
@@ -1207,7 +1208,7 @@ namespace GALVETEC
 			int ind = this.combo_input.SelectedIndex;
 			if (ind < m_SLSettings.rsInput)
 			{
-				temp = "i0" + (ind + 1).ToString() + " ";
+				temp = "i" + (ind + 1).ToString("00") + " ";
 			}
 			else if (ind == m_SLSettings.rsInput)
 			{
@@ -1387,7 +1388,7 @@ namespace GALVETEC
 			//command
 			if (indexInput < m_SLSettings.rsInput)
 			{
-				temp = "i0" + Convert.ToString(indexInput + 1) + " ";
+				temp = "i" + (indexInput + 1).ToString("00") + " ";
 			}
 			else if (indexInput == m_SLSettings.rsInput)
 			{
