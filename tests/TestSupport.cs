@@ -137,6 +137,9 @@ namespace GALVETEC.Tests
 
             public void Dispose()
             {
+                // Lets the replies still on their way land first: a reply handled after the window
+                // is gone would throw on a pool thread and end the test run.
+                PumpUntil(() => false, 300);
                 Form.Close();
                 Application.DoEvents();
                 Form.Dispose();
