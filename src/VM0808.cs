@@ -592,7 +592,7 @@ namespace GALVETEC
                 comm.DisplayWindow = rtbDisplay;
             sendCommand();
             //wait serial port open and get back  ack
-            if (tb_senddata.Text.Contains("baud"))
+            if (tb_senddata.Text.Contains("baud") && comset.strComm.Length != 0)
             {
                 System.Threading.Thread.Sleep(500);
                 BaudSetting();
@@ -788,6 +788,8 @@ namespace GALVETEC
             else
             {
                 this.rtbDisplay.Text = "Device can't find serial";
+                comm.DisplayWindow = rtbDisplay;
+                comm.TxtReceiveComm = hiddentxt;
             }
             // Each init method sets SelectedIndex, which fires its SelectedIndexChanged handler
             // and rewrites tb_senddata. defaultCommand must run after all three so the first text

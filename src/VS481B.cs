@@ -134,6 +134,8 @@ namespace GALVETEC
             else
             {
                 rtbDisplay.Text = "Device can't find serial";
+                comm.DisplayWindow = rtbDisplay;
+                comm.TxtReceiveComm = txt_RecCommand;
             }
             // Must be set before SelectedIndex below, or the change handler would send "swmode i01
             // auto" on startup.
@@ -791,10 +793,13 @@ namespace GALVETEC
 
         /// <summary>
         /// Updates the settings panel's shown rate from index and reopens the current port at the
-        /// given rate. The caller must set index first.
+        /// given rate. The caller must set index first. Nothing is reopened when no serial port
+        /// was found.
         /// </summary>
         private void BaudSetting(string bautrate)
         {
+            if (com_setting1.strComm.Length == 0)
+                return;
             com_setting1.SetBaudIndex(index);
             string portNum = com_setting1.PortName;
             comm_open(bautrate, portNum);

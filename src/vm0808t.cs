@@ -783,7 +783,14 @@ namespace GALVETEC
 
 			// The port opens at 19200 on the first port in com_setting1's list before the user has
 			// chosen anything.
-			comm_open_my("19200", com_setting1.strComm[0], comm);
+			if (com_setting1.strComm.Length != 0)
+			{
+				comm_open_my("19200", com_setting1.strComm[0], comm);
+			}
+			else
+			{
+				rtbDisplay.Text = "Device can't find serial";
+			}
 			this.lastTime = DateTime.Now;
 			
 			initComboInput();

@@ -37,7 +37,7 @@ namespace GALVETEC.Tests
                 finally
                 {
                     comm.ClosePort();
-                    device.Kill();
+                    TestSupport.StopDevice(device);
                 }
             }
         }

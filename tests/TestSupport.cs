@@ -72,6 +72,13 @@ namespace GALVETEC.Tests
             return device;
         }
 
+        /// <summary>Unplugs the device stand-in (SIGTERM): it takes its link and registry entry away.</summary>
+        public static void StopDevice(Process device)
+        {
+            Process.Start("kill", device.Id.ToString()).WaitForExit();
+            device.WaitForExit();
+        }
+
         /// <summary>The command lines that the device stand-in has received so far.</summary>
         public static string DeviceLog()
         {
@@ -81,21 +88,26 @@ namespace GALVETEC.Tests
 
         /// <summary>
         /// Opens a window as the program does for the model in a new working folder, with the
-        /// device stand-in running there; Dispose closes both.
+        /// device stand-in running there (or with no serial port at all); Dispose closes both.
         /// </summary>
         public sealed class Window<T> : IDisposable where T : Form, new()
         {
             public readonly T Form;
             readonly Process device;
 
-            public Window(string model, int input, int output)
+            public Window(string model, int input, int output, bool withDevice = true)
             {
                 UseSettings(model, input, output);
                 Program.prsmodelName = model;
-                device = StartDevice();
+                device = withDevice ? StartDevice() : null;
+                // Mono's registry keeps the keys it has read in memory: dropping them lets the
+                // window read the serial port list afresh, as a new start of the program does.
+                Type keys = typeof(Microsoft.Win32.RegistryKey).Assembly.GetType("Microsoft.Win32.KeyHandler");
+                foreach (string cache in new[] { "key_to_handler", "dir_to_handler" })
+                    ((System.Collections.IDictionary)keys.GetField(cache, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
                 Form = new T();
                 Form.Show();
-                PumpUntil(() => Find("rtbDisplay").Text.Contains("Connect to"));
+                PumpUntil(() => Find("rtbDisplay").Text.Contains(withDevice ? "Connect to" : "Device can't find serial"));
             }
 
             /// <summary>The window's control of that name, wherever it sits.</summary>
@@ -143,8 +155,8 @@ namespace GALVETEC.Tests
                 Form.Close();
                 Application.DoEvents();
                 Form.Dispose();
-                device.Kill();
-                device.WaitForExit();
+                if (device != null)
+                    StopDevice(device);
             }
         }
 

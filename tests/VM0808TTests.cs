@@ -20,6 +20,13 @@ namespace GALVETEC.Tests
         }
 
         [Fact]
+        public void WithoutASerialPortTheWindowOpensAndSaysSo()
+        {
+            using (var w = new TestSupport.Window<VM0808T>("VM0808T", 8, 8, false))
+                Assert.Equal("Device can't find serial", w.Find("rtbDisplay").Text);
+        }
+
+        [Fact]
         public void OptimizeSendsAndShowsTheReply()
         {
             FormMonitor.CurrentForm = null;

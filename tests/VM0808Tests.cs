@@ -21,6 +21,17 @@ namespace GALVETEC.Tests
         }
 
         [Fact]
+        public void WithoutASerialPortSendShowsThePortMessage()
+        {
+            using (var w = new TestSupport.Window<VM0808>("VM0808", 8, 8, false))
+            {
+                w.Find("tb_senddata").Text = "baud 9600";
+                w.Click("btn_send");
+                Assert.True(w.Shows("rtbDisplay", "opened yet"), w.Find("rtbDisplay").Text);
+            }
+        }
+
+        [Fact]
         public void MuteAndSwitchMarkTheLastOutputOfAFourPortModel()
         {
             using (var w = new TestSupport.Window<VM0808>("VM0404", 4, 4))

@@ -22,5 +22,17 @@ namespace GALVETEC.Tests
                 Assert.True(w.Shows("txt_RecCommand", "read"), w.Find("txt_RecCommand").Text);
             }
         }
+
+        [Fact]
+        public void WithoutASerialPortClicksShowThePortMessage()
+        {
+            using (var w = new TestSupport.Window<VS481B>("VS481B", 4, 4, false))
+            {
+                w.Click("btn_sw").Click("btn_port2");
+                Assert.True(w.Shows("rtbDisplay", "opened yet"), w.Find("rtbDisplay").Text);
+                w.Click("btn_baud").Click("btn_38400");
+                Assert.True(w.Shows("rtbDisplay", "opened yet"), w.Find("rtbDisplay").Text);
+            }
+        }
     }
 }
