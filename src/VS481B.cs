@@ -492,6 +492,9 @@ namespace GALVETEC
                 // rate.
                 string findBaud = tb_senddata.Text.Replace("baud ","");
                 findBaud.Trim();
+                // The settings panel's rate list follows the typed rate, as it does for the buttons.
+                int typed = Array.IndexOf(new string[] { "9600", "19200", "38400" }, findBaud.Trim());
+                if (typed >= 0) index = typed;
                 // The command is written at the current rate, then this thread waits 500 ms before
                 // the port is reopened at the new rate. The wait blocks the UI for that time.
                 System.Threading.Thread.Sleep(500);
@@ -691,6 +694,8 @@ namespace GALVETEC
 
                     string findBaud = tb_senddata.Text.Replace("baud ", "");
                     findBaud.Trim();
+                    int typed = Array.IndexOf(new string[] { "9600", "19200", "38400" }, findBaud.Trim());
+                    if (typed >= 0) index = typed;
                     System.Threading.Thread.Sleep(500);
                     BaudSetting(findBaud);
                 }

@@ -191,7 +191,7 @@ namespace GALVETEC
 
             // The first three entries are the same for every model; only the fourth rate, or its
             // absence, depends on Program.prsmodelName.
-            if (Program.prsmodelName == "VS0108HA" || Program.prsmodelName == "VS1814T" || Program.prsmodelName == "VS1818T")
+            if (Program.prsmodelName == "VS0108HA" || Program.prsmodelName == "VS0102/0104/0108" || Program.prsmodelName == "VS172" || Program.prsmodelName == "VS174" || Program.prsmodelName == "VS1814T" || Program.prsmodelName == "VS1818T")
             {
                 alBaud.Add("9600");
                 alBaud.Add("19200(*)");

@@ -21,6 +21,17 @@ namespace GALVETEC.Tests
         }
 
         [Fact]
+        public void MappedModelsSettingShowsTheRateOf57600()
+        {
+            using (var w = new TestSupport.Window<VS0108HA>("VS172", 1, 2))
+            {
+                w.Click("btn_baud").Click("btn_115200");
+                Assert.True(w.DeviceGot("baud 57600"));
+                Assert.Equal("57600", w.Find("combo_baud").Text);
+            }
+        }
+
+        [Fact]
         public void ReadVersionReplyShowsInTheReceiveBox()
         {
             using (var w = new TestSupport.Window<VS0108HA>("VS0108HA", 1, 8))

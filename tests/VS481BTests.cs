@@ -24,6 +24,18 @@ namespace GALVETEC.Tests
         }
 
         [Fact]
+        public void TypedBaudMovesTheSettingToThatRate()
+        {
+            using (var w = new TestSupport.Window<VS481B>("VS481B", 4, 4))
+            {
+                w.Find("tb_senddata").Text = "baud 38400";
+                w.Click("btn_send");
+                Assert.True(w.DeviceGot("baud 38400"));
+                Assert.Equal("38400", w.Find("combo_baud").Text);
+            }
+        }
+
+        [Fact]
         public void WithoutASerialPortClicksShowThePortMessage()
         {
             using (var w = new TestSupport.Window<VS481B>("VS481B", 4, 4, false))
