@@ -328,9 +328,9 @@ namespace GALVETEC
 					{
 						// Condition is the day of the month. Example: Condition 5 on the 20th
 						// gives the 5th of next month at Start_Hour:Start_Min. A day equal to
-						// today stays in this month.
+						// today stays in this month only while its time is still ahead.
 						DateTime month = sdt;
-						if (Convert.ToInt32(dr["Condition"])<sdt.Day)
+						if (Convert.ToInt32(dr["Condition"])<sdt.Day || Convert.ToInt32(dr["Condition"])==sdt.Day && new TimeSpan(Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0) <= sdt.TimeOfDay)
 						{
 							month = sdt.AddMonths(1);
 						}
@@ -436,9 +436,9 @@ namespace GALVETEC
 							}
 							else
 							{
-								FileStream fs = new FileStream(@"C:\db\VM0808H\log.txt", FileMode.Create, FileAccess.Write);
+								FileStream fs = new FileStream(@"C:\db\VM0808H\log.txt", FileMode.Append, FileAccess.Write);
 								StreamWriter sw = new StreamWriter(fs);
-								sw.Write(next.ToString("yyyy-MM-dd HH:mm:ss") + " ");
+								sw.Write(System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " ");
 								sw.Write(str.TrimEnd());
 								sw.WriteLine();
 								sw.Flush();

@@ -65,7 +65,7 @@ namespace GALVETEC
         /// the start itself, for Weekly the first day of the chosen weekday, for Monthly the first
         /// month that has the chosen day. For a repeating row, runs before the coming minute are
         /// skipped, since the minute tick only sends rows due in its own or the following minute. Returns null, with a message, for a row
-        /// that cannot run.
+        /// that cannot run, such as a Once row before the coming minute.
         /// </summary>
         ScheduleModel readFields()
         {
@@ -100,6 +100,9 @@ namespace GALVETEC
                 TimeSpan behind = coming - next;
                 switch (repeat)
                 {
+                    case "Once":
+                        showMsg("The start must come after now (" + coming.ToString("yyyy-MM-dd HH:mm") + " or later).");
+                        return null;
                     case "Minute":
                         next = next.AddMinutes(Math.Ceiling(behind.TotalMinutes / Convert.ToInt32(condition)) * Convert.ToInt32(condition));
                         break;

@@ -956,12 +956,12 @@ namespace GALVETEC
 					}
 					else if (dr["Repeat"].ToString() == "Monthly")
 					{
-						// Condition is the day of the month, and a day already past moves the run
-						// to next month. The DateTime constructor throws when Condition exceeds
-						// the month's length, such as 31 in April. That ends the tick before
-						// lastTime is updated.
+						// Condition is the day of the month, and a day already past, or today once
+						// its time has come, moves the run to next month. The DateTime constructor
+						// throws when Condition exceeds the month's length, such as 31 in April.
+						// That ends the tick before lastTime is updated.
 						DateTime month = sdt;
-						if (Convert.ToInt32(dr["Condition"]) < sdt.Day)
+						if (Convert.ToInt32(dr["Condition"]) < sdt.Day || Convert.ToInt32(dr["Condition"]) == sdt.Day && new TimeSpan(Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0) <= sdt.TimeOfDay)
 						{
 							month = sdt.AddMonths(1);
 						}
@@ -1071,9 +1071,9 @@ namespace GALVETEC
 							}
 							else
 							{
-								FileStream fs1 = new FileStream("C:\\db\\VM0808T\\log.txt", System.IO.FileMode.Create, System.IO.FileAccess.Write);
+								FileStream fs1 = new FileStream("C:\\db\\VM0808T\\log.txt", System.IO.FileMode.Append, System.IO.FileAccess.Write);
 								StreamWriter ss = new StreamWriter(fs1);
-								ss.Write(dt.ToString("yyyy-MM-dd HH:mm:ss") + " ");
+								ss.Write(System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " ");
 								ss.Write(str.TrimEnd());
 								ss.WriteLine();
 								ss.Flush();

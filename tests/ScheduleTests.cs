@@ -74,6 +74,8 @@ namespace GALVETEC.Tests
             {
                 UseDatabase();
                 ((System.Timers.Timer)typeof(T).GetField("tasktimer").GetValue(w.Form)).Stop();
+                // A Once row must start in the coming minute: keep that minute from turning over mid-test.
+                TestSupport.PumpUntil(() => DateTime.Now.Second < 50, 11000);
                 DateTime coming = Minute(DateTime.Now).AddMinutes(1);
                 w.Click("btn_schedule");
                 var list = (ListView)w.Find("lv_schedule");
@@ -90,22 +92,27 @@ namespace GALVETEC.Tests
                 Assert.True(w.Shows("rtbDisplay", "Schedule 2 added"), w.Find("rtbDisplay").Text);
                 Assert.Equal(new[] { "sw o01 i02", "sw o02 i03" }, list.Items.Cast<ListViewItem>().Select(i => i.SubItems[2].Text));
 
+                DateTime sent = DateTime.Now.AddSeconds(-1);
                 Tick(w.Form, DateTime.Now);
                 Assert.True(w.DeviceGot("sw o01 i02"), TestSupport.DeviceLog());
                 Assert.True(w.DeviceGot("sw o02 i03"), TestSupport.DeviceLog());
+                // The sender's log keeps a line for each command, stamped with the time it went out.
+                string[] log = File.ReadAllLines("C:/db/" + model + "/log.txt");
+                Assert.Equal(new[] { "sw o01 i02", "sw o02 i03" }, log.Select(l => l.Substring(20)));
+                Assert.All(log, l => Assert.InRange(DateTime.Parse(l.Substring(0, 19)), sent, DateTime.Now));
                 Assert.Equal(coming.AddMinutes(1), NextRun(2));
                 w.Click("btn_prl").Click("btn_schedule");
                 Assert.Equal(coming.AddMinutes(1).ToString("yyyy-MM-dd HH:mm"), list.Items[1].SubItems[6].Text);
 
                 list.SelectedIndices.Clear();
-                list.Items[0].Selected = true;
+                list.Items[1].Selected = true;
                 w.Find("tb_command").Text = "sw o03 i04";
                 w.Click("btn_update");
-                Assert.Equal("sw o03 i04", list.Items[0].SubItems[2].Text);
+                Assert.Equal("sw o03 i04", list.Items[1].SubItems[2].Text);
                 list.SelectedIndices.Clear();
-                list.Items[1].Selected = true;
+                list.Items[0].Selected = true;
                 w.Click("btn_delete");
-                Assert.Equal(new[] { "1" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
+                Assert.Equal(new[] { "2" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
             }
             finally
             {
@@ -147,9 +154,42 @@ namespace GALVETEC.Tests
                     if (!expected.HasValue)
                         Assert.InRange(NextRun(1), now.AddSeconds(59), after.AddMinutes(1));
                     else
-                        Assert.Equal(repeat == "Monthly" ? firstOfMonth.AddMonths(now.Day > 1 ? 1 : 0) : m0.AddMinutes(expected.Value), NextRun(1));
+                        Assert.Equal(repeat == "Monthly" ? firstOfMonth.AddMonths(firstOfMonth > now ? 0 : 1) : m0.AddMinutes(expected.Value), NextRun(1));
                     Assert.InRange(NextRun(2), now.AddSeconds(59), after.AddMinutes(1));
                 }
+            }
+        }
+
+        /// <summary>A Monthly row on today's day whose time has gone by moves to next month.</summary>
+        [Fact]
+        public void CatchUpMovesAMonthlyRowMissedTodayToNextMonth()
+        {
+            foreach (Form window in new Form[] { new VM0808H(), new VM0808T() })
+            {
+                using (window)
+                {
+                    TestSupport.UseSettings(null, 0, 0);
+                    UseDatabase();
+                    DateTime now = DateTime.Now, start = Minute(now).AddMinutes(-1);
+                    Add(1, "Monthly", start.Day.ToString(), start, start);
+                    Tick(window, now.AddMinutes(-5));
+                    Assert.Equal(start.AddMonths(1), NextRun(1));
+                }
+            }
+        }
+
+        /// <summary>The control's defaults (Once, starting the minute it opened) give a row no tick sends: it is refused.</summary>
+        [Fact]
+        public void OnceRowBeforeTheComingMinuteIsRefused()
+        {
+            using (var w = new TestSupport.Window<VM0808H>("VM0808H", 8, 8, false))
+            {
+                UseDatabase();
+                w.Click("btn_schedule");
+                w.Find("tb_command").Text = "sw o01 i02";
+                w.Click("btn_add");
+                Assert.True(w.Shows("rtbDisplay", "The start must come after now"), w.Find("rtbDisplay").Text);
+                Assert.Empty(new ScheduleBLL().getSchedule().Rows.Cast<DataRow>());
             }
         }
 

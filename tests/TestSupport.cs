@@ -69,7 +69,20 @@ namespace GALVETEC.Tests
             string script = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/device.py"));
             var device = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
             device.StandardOutput.ReadLine();
+            ForgetPorts();
             return device;
+        }
+
+        /// <summary>
+        /// Mono's registry keeps the keys it has read in memory: dropping them makes the next
+        /// read of the serial port list see the device's entry come or go, as a new start of the
+        /// program does.
+        /// </summary>
+        static void ForgetPorts()
+        {
+            Type keys = typeof(Microsoft.Win32.RegistryKey).Assembly.GetType("Microsoft.Win32.KeyHandler");
+            foreach (string cache in new[] { "key_to_handler", "dir_to_handler" })
+                ((System.Collections.IDictionary)keys.GetField(cache, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
         }
 
         /// <summary>Unplugs the device stand-in (SIGTERM): it takes its link and registry entry away.</summary>
@@ -77,6 +90,7 @@ namespace GALVETEC.Tests
         {
             Process.Start("kill", device.Id.ToString()).WaitForExit();
             device.WaitForExit();
+            ForgetPorts();
         }
 
         /// <summary>The command lines that the device stand-in has received so far.</summary>
@@ -100,11 +114,6 @@ namespace GALVETEC.Tests
                 UseSettings(model, input, output);
                 Program.prsmodelName = model;
                 device = withDevice ? StartDevice() : null;
-                // Mono's registry keeps the keys it has read in memory: dropping them lets the
-                // window read the serial port list afresh, as a new start of the program does.
-                Type keys = typeof(Microsoft.Win32.RegistryKey).Assembly.GetType("Microsoft.Win32.KeyHandler");
-                foreach (string cache in new[] { "key_to_handler", "dir_to_handler" })
-                    ((System.Collections.IDictionary)keys.GetField(cache, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
                 Form = new T();
                 Form.Show();
                 PumpUntil(() => Find("rtbDisplay").Text.Contains(withDevice ? "Connect to" : "Device can't find serial"));
