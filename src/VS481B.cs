@@ -492,9 +492,6 @@ namespace GALVETEC
                 // rate.
                 string findBaud = tb_senddata.Text.Replace("baud ","");
                 findBaud.Trim();
-                // The settings panel's rate list follows the typed rate, as it does for the buttons.
-                int typed = Array.IndexOf(new string[] { "9600", "19200", "38400" }, findBaud.Trim());
-                if (typed >= 0) index = typed;
                 // The command is written at the current rate, then this thread waits 500 ms before
                 // the port is reopened at the new rate. The wait blocks the UI for that time.
                 System.Threading.Thread.Sleep(500);
@@ -694,8 +691,6 @@ namespace GALVETEC
 
                     string findBaud = tb_senddata.Text.Replace("baud ", "");
                     findBaud.Trim();
-                    int typed = Array.IndexOf(new string[] { "9600", "19200", "38400" }, findBaud.Trim());
-                    if (typed >= 0) index = typed;
                     System.Threading.Thread.Sleep(500);
                     BaudSetting(findBaud);
                 }
@@ -798,13 +793,15 @@ namespace GALVETEC
 
         /// <summary>
         /// Updates the settings panel's shown rate from index and reopens the current port at the
-        /// given rate. The caller must set index first. Nothing is reopened when no serial port
-        /// was found.
+        /// given rate. The rate buttons set index; a typed rate of the list sets it here. Nothing
+        /// is reopened when no serial port was found.
         /// </summary>
         private void BaudSetting(string bautrate)
         {
             if (com_setting1.strComm.Length == 0)
                 return;
+            int typed = Array.IndexOf(new string[] { "9600", "19200", "38400" }, bautrate.Trim());
+            if (typed >= 0) index = typed;
             com_setting1.SetBaudIndex(index);
             string portNum = com_setting1.PortName;
             comm_open(bautrate, portNum);
