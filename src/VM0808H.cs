@@ -223,7 +223,9 @@ namespace GALVETEC
 					if (dr["Repeat"].ToString()=="Once")
 					{
 						// An overdue one-shot is moved to one minute from now, with fractional
-						// seconds dropped, so a later ordinary tick's window can pick it up.
+						// seconds dropped, so a later ordinary tick's window can pick it up. One
+						// already sent keeps the default date the sender stored and stays as it is.
+						if (Convert.ToDateTime(dr["NextRun_DateTime"]) == new DateTime()) continue;
 						model.NextRun_DateTime1 = Convert.ToDateTime(sdt.ToString("yyyy-MM-dd HH:mm:ss")).AddMinutes(1);
 					}
 					else if (dr["Repeat"].ToString()=="Minute")
@@ -334,9 +336,12 @@ namespace GALVETEC
 						{
 							month = sdt.AddMonths(1);
 						}
-						// The DateTime constructor throws when the day is past the month's end,
-						// such as 31 in April. Nothing here catches it, so lastTime keeps its old
-						// value and the next tick runs catch-up again.
+						// A day past the month's end, such as 31 in April, moves on to the first
+						// month that has it.
+						while (Convert.ToInt32(dr["Condition"]) > DateTime.DaysInMonth(month.Year, month.Month))
+						{
+							month = month.AddMonths(1);
+						}
 						model.NextRun_DateTime1 = new DateTime(month.Year, month.Month, Convert.ToInt32(dr["Condition"]), Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
 					}
 					bll.updateNext_RunTimeFromdormancy(model);

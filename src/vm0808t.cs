@@ -853,7 +853,9 @@ namespace GALVETEC
 					{
 						// Round-tripping through the string drops milliseconds. An overdue one-off
 						// row is moved one minute ahead so a later normal tick can still pick it
-						// up.
+						// up. One already sent keeps the default date the sender stored and stays
+						// as it is.
+						if (Convert.ToDateTime(dr["NextRun_DateTime"]) == new DateTime()) continue;
 						model.NextRun_DateTime1 = Convert.ToDateTime(sdt.ToString("yyyy-MM-dd HH:mm:ss")).AddMinutes(1);//手动添加一分钟
 					}
 					else if (dr["Repeat"].ToString() == "Minute")
@@ -957,13 +959,17 @@ namespace GALVETEC
 					else if (dr["Repeat"].ToString() == "Monthly")
 					{
 						// Condition is the day of the month, and a day already past, or today once
-						// its time has come, moves the run to next month. The DateTime constructor
-						// throws when Condition exceeds the month's length, such as 31 in April.
-						// That ends the tick before lastTime is updated.
+						// its time has come, moves the run to next month. A Condition past the
+						// month's length, such as 31 in April, moves on to the first month that
+						// has it.
 						DateTime month = sdt;
 						if (Convert.ToInt32(dr["Condition"]) < sdt.Day || Convert.ToInt32(dr["Condition"]) == sdt.Day && new TimeSpan(Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0) <= sdt.TimeOfDay)
 						{
 							month = sdt.AddMonths(1);
+						}
+						while (Convert.ToInt32(dr["Condition"]) > System.DateTime.DaysInMonth(month.Year, month.Month))
+						{
+							month = month.AddMonths(1);
 						}
 						model.NextRun_DateTime1 = new System.DateTime(month.Year, month.Month, Convert.ToInt32(dr["Condition"]), Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
 

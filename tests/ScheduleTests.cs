@@ -178,6 +178,23 @@ namespace GALVETEC.Tests
             }
         }
 
+        /// <summary>A Once row already sent keeps the default date the sender left it at: catch-up does not send it again.</summary>
+        [Fact]
+        public void CatchUpLeavesASentOnceRowAsItIs()
+        {
+            foreach (Form window in new Form[] { new VM0808H(), new VM0808T() })
+            {
+                using (window)
+                {
+                    TestSupport.UseSettings(null, 0, 0);
+                    UseDatabase();
+                    Add(1, "Once", "", new DateTime(), Minute(DateTime.Now).AddMinutes(-60));
+                    Tick(window, DateTime.Now.AddMinutes(-5));
+                    Assert.Equal(new DateTime(), NextRun(1));
+                }
+            }
+        }
+
         /// <summary>The control's defaults (Once, starting the minute it opened) give a row no tick sends: it is refused.</summary>
         [Fact]
         public void OnceRowBeforeTheComingMinuteIsRefused()
