@@ -29,6 +29,20 @@ namespace GALVETEC.Tests
             Directory.CreateDirectory("C:/db/VM0808T");
         }
 
+        /// <summary>Runs a check in VM0808H and in VM0808T, each on an empty schedule.</summary>
+        static void InEachSender(Action<Form> check)
+        {
+            foreach (Form window in new Form[] { new VM0808H(), new VM0808T() })
+            {
+                using (window)
+                {
+                    TestSupport.UseSettings(null, 0, 0);
+                    UseDatabase();
+                    check(window);
+                }
+            }
+        }
+
         static void Tick(Form window, DateTime lastTime)
         {
             window.GetType().GetField("lastTime", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(window, lastTime);
@@ -137,62 +151,47 @@ namespace GALVETEC.Tests
         [InlineData("Monthly", "1", -40 * 1440, 0)]
         public void CatchUpMovesOverdueRowsOnPastNow(string repeat, string condition, int overdue, int? expected)
         {
-            foreach (Form window in new Form[] { new VM0808H(), new VM0808T() })
+            InEachSender(window =>
             {
-                using (window)
-                {
-                    TestSupport.UseSettings(null, 0, 0);
-                    UseDatabase();
-                    DateTime now = DateTime.Now, m0 = Minute(now), start = m0.AddMinutes(-60);
-                    condition = condition ?? start.DayOfWeek.ToString().Substring(0, 3);
-                    Add(1, repeat, condition, m0.AddMinutes(overdue), start);
-                    Add(2, "Once", "", m0.AddMinutes(-10), start);
-                    Tick(window, now.AddMinutes(-5));
-                    DateTime after = DateTime.Now;
+                DateTime now = DateTime.Now, m0 = Minute(now), start = m0.AddMinutes(-60);
+                condition = condition ?? start.DayOfWeek.ToString().Substring(0, 3);
+                Add(1, repeat, condition, m0.AddMinutes(overdue), start);
+                Add(2, "Once", "", m0.AddMinutes(-10), start);
+                Tick(window, now.AddMinutes(-5));
+                DateTime after = DateTime.Now;
 
-                    DateTime firstOfMonth = new DateTime(now.Year, now.Month, 1, start.Hour, start.Minute, 0);
-                    if (!expected.HasValue)
-                        Assert.InRange(NextRun(1), now.AddSeconds(59), after.AddMinutes(1));
-                    else
-                        Assert.Equal(repeat == "Monthly" ? firstOfMonth.AddMonths(firstOfMonth > now ? 0 : 1) : m0.AddMinutes(expected.Value), NextRun(1));
-                    Assert.InRange(NextRun(2), now.AddSeconds(59), after.AddMinutes(1));
-                }
-            }
+                DateTime firstOfMonth = new DateTime(now.Year, now.Month, 1, start.Hour, start.Minute, 0);
+                if (!expected.HasValue)
+                    Assert.InRange(NextRun(1), now.AddSeconds(59), after.AddMinutes(1));
+                else
+                    Assert.Equal(repeat == "Monthly" ? firstOfMonth.AddMonths(firstOfMonth > now ? 0 : 1) : m0.AddMinutes(expected.Value), NextRun(1));
+                Assert.InRange(NextRun(2), now.AddSeconds(59), after.AddMinutes(1));
+            });
         }
 
         /// <summary>A Monthly row on today's day whose time has gone by moves to next month.</summary>
         [Fact]
         public void CatchUpMovesAMonthlyRowMissedTodayToNextMonth()
         {
-            foreach (Form window in new Form[] { new VM0808H(), new VM0808T() })
+            InEachSender(window =>
             {
-                using (window)
-                {
-                    TestSupport.UseSettings(null, 0, 0);
-                    UseDatabase();
-                    DateTime now = DateTime.Now, start = Minute(now).AddMinutes(-1);
-                    Add(1, "Monthly", start.Day.ToString(), start, start);
-                    Tick(window, now.AddMinutes(-5));
-                    Assert.Equal(start.AddMonths(1), NextRun(1));
-                }
-            }
+                DateTime now = DateTime.Now, start = Minute(now).AddMinutes(-1);
+                Add(1, "Monthly", start.Day.ToString(), start, start);
+                Tick(window, now.AddMinutes(-5));
+                Assert.Equal(start.AddMonths(1), NextRun(1));
+            });
         }
 
         /// <summary>A Once row already sent keeps the default date the sender left it at: catch-up does not send it again.</summary>
         [Fact]
         public void CatchUpLeavesASentOnceRowAsItIs()
         {
-            foreach (Form window in new Form[] { new VM0808H(), new VM0808T() })
+            InEachSender(window =>
             {
-                using (window)
-                {
-                    TestSupport.UseSettings(null, 0, 0);
-                    UseDatabase();
-                    Add(1, "Once", "", new DateTime(), Minute(DateTime.Now).AddMinutes(-60));
-                    Tick(window, DateTime.Now.AddMinutes(-5));
-                    Assert.Equal(new DateTime(), NextRun(1));
-                }
-            }
+                Add(1, "Once", "", new DateTime(), Minute(DateTime.Now).AddMinutes(-60));
+                Tick(window, DateTime.Now.AddMinutes(-5));
+                Assert.Equal(new DateTime(), NextRun(1));
+            });
         }
 
         /// <summary>The control's defaults (Once, starting the minute it opened) give a row no tick sends: it is refused.</summary>
@@ -223,24 +222,19 @@ namespace GALVETEC.Tests
         [InlineData("Monthly", "1")]
         public void SendingTickMovesTheRowToItsNextRun(string repeat, string condition)
         {
-            foreach (Form window in new Form[] { new VM0808H(), new VM0808T() })
+            InEachSender(window =>
             {
-                using (window)
-                {
-                    TestSupport.UseSettings(null, 0, 0);
-                    UseDatabase();
-                    DateTime due = Minute(DateTime.Now).AddMinutes(1);
-                    Add(1, repeat, condition, due, due);
-                    Tick(window, DateTime.Now);
-                    DateTime want = repeat == "Once" ? new DateTime()
-                        : repeat == "Minute" ? due.AddMinutes(5)
-                        : repeat == "Hourly" ? due.AddHours(2)
-                        : repeat == "Daily" ? due.AddDays(1)
-                        : repeat == "Weekly" ? due.AddDays(7)
-                        : due.AddMonths(1);
-                    Assert.Equal(want, NextRun(1));
-                }
-            }
+                DateTime due = Minute(DateTime.Now).AddMinutes(1);
+                Add(1, repeat, condition, due, due);
+                Tick(window, DateTime.Now);
+                DateTime want = repeat == "Once" ? new DateTime()
+                    : repeat == "Minute" ? due.AddMinutes(5)
+                    : repeat == "Hourly" ? due.AddHours(2)
+                    : repeat == "Daily" ? due.AddDays(1)
+                    : repeat == "Weekly" ? due.AddDays(7)
+                    : due.AddMonths(1);
+                Assert.Equal(want, NextRun(1));
+            });
         }
 
         /// <summary>From each weekday, every weekday name gives the first such day on or after the date.</summary>
