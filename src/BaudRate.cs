@@ -90,8 +90,9 @@ namespace GALVETEC
             }
             else if (readID == btn_115200.Name)
             {
-                data = "115200";
-                baudrate = "115200";
+                // Load relabels this button "57600" for VS0108HA; the rate is the one shown.
+                data = btn_115200.Text;
+                baudrate = btn_115200.Text;
             }
 
             // The command is "baud " followed by the chosen speed, for example "baud 38400".

@@ -33,9 +33,9 @@ namespace GALVETEC
                 string prsport = strComm[0];
                 int iComPortIndex;
                 // Takes the single character after the first "M" in the first port name, so "COM3"
-                // gives "3" and then 3; a non-digit character there makes Convert.ToInt32 throw.
+                // gives "3" and then 3; a non-digit character there gives 0.
                 string scport = prsport.Substring(prsport.IndexOf("M") + 1, 1);
-                iComPortIndex = Convert.ToInt32(scport);
+                int.TryParse(scport, out iComPortIndex);
 
                 foreach (string strComm in this.strComm)
                 {
@@ -234,6 +234,7 @@ namespace GALVETEC
                 for (int i = 0; i < sSubKeys.Length; i++)
                     fcom[i] = (string)serial.GetValue(sSubKeys[i]);
 
+                serial.Close();
                 return fcom;
             }
 

@@ -33,12 +33,28 @@ namespace GALVETEC.Tests
                     comm.WriteData("sw i02\r\n");
                     Assert.True(TestSupport.PumpUntil(() => label.Text.Contains("sw i02 Command OK")), label.Text);
                     Assert.Contains("sw i02", TestSupport.DeviceLog());
+                    // In hex both ways: the command goes as bytes, the reply shows as hex pairs.
+                    comm.CurrentTransmissionType = CommunicationManager.TransmissionType.Hex;
+                    comm.WriteData("73 77 20 69 30 33 0D 0A");
+                    Assert.True(TestSupport.PumpUntil(() => label.Text.Contains("73 77 20 69 30 33 0D 0A")), label.Text);
+                    Assert.Contains("sw i03", TestSupport.DeviceLog());
                 }
                 finally
                 {
                     comm.ClosePort();
                     TestSupport.StopDevice(device);
                 }
+            }
+        }
+
+        [Fact]
+        public void PortWhoseNameHasNoNumberIsListed()
+        {
+            using (var key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"Hardware\DeviceMap\SerialComm"))
+            {
+                key.SetValue(@"\Device\VirtualSerial0", "CNCA0");
+                try { Assert.Equal(new[] { "CNCA0" }, new com_setting().strComm); }
+                finally { key.DeleteValue(@"\Device\VirtualSerial0"); }
             }
         }
 

@@ -22,6 +22,8 @@ namespace GALVETEC.Tests
                 ((Button)baud.Controls["btn_38400"]).PerformClick();
                 Assert.Equal("baud 38400", baud.tbSendText);
                 Assert.Equal("38400", baud.baudrate);
+                ((Button)baud.Controls["btn_115200"]).PerformClick();
+                Assert.Equal("baud 57600", baud.tbSendText);
             }
         }
 

@@ -178,7 +178,7 @@ namespace PCComm
                                     this._txtReceiveComm.Text = "";
                                 }
                                 this._displayWindow.Text = "";
-                                commList.Remove(0, commList.Length);  //清除comPort缓冲区的数据
+                                lock (queue) commList.Remove(0, commList.Length);  //清除comPort缓冲区的数据
                                 if (!comPort.IsOpen)
                                 {
                                     this._displayWindow.Text = "The port hasn'd opened yet. Please open it first.";
@@ -187,11 +187,15 @@ namespace PCComm
                             try
                             {
                                 // Drops leftover chunks and buffers from the previous command so
-                                // its late replies are not mixed into this command's output.
-                                queue.Clear();
-                                recvMsg = "";
-                                datamsg = "";
-                                receiveData = "";
+                                // its late replies are not mixed into this command's output. The
+                                // serial thread fills them, so they are cleared under its lock.
+                                lock (queue)
+                                {
+                                    queue.Clear();
+                                    recvMsg = "";
+                                    datamsg = "";
+                                    receiveData = "";
+                                }
                                 if (comPort.IsOpen)
                                 {
                                     switch (CurrentTransmissionType)
@@ -205,7 +209,7 @@ namespace PCComm
                                                 byte[] newMsg = HexToByte(msg);
                                                 comPort.Write(newMsg, 0, newMsg.Length);
                                             }
-                                            catch (FormatException ex)
+                                            catch (Exception ex) when (ex is FormatException || ex is ArgumentOutOfRangeException)
                                             {
                                                 DisplayData(MessageType.Error, ex.Message);
                                             }
@@ -253,7 +257,8 @@ namespace PCComm
                             byte[] comBuffer = new byte[msg.Length / 2];
                             // Spaces are removed first and each pair of characters becomes one
                             // byte, e.g. "A0 1F" becomes "A01F" and then {0xA0, 0x1F}. A non-hex
-                            // pair raises the FormatException caught in WriteData.
+                            // pair raises FormatException and an odd count of digits
+                            // ArgumentOutOfRangeException; WriteData shows either.
                             for (int i = 0; i < msg.Length; i += 2)
                                 comBuffer[i / 2] = (byte)Convert.ToByte(msg.Substring(i, 2), 16);
                             return comBuffer;
@@ -457,14 +462,14 @@ namespace PCComm
             for (int i = 0; i < ass.Length; i++)
             {
                 strComm[i] = (string)RegComm.GetValue(ass[i]);
-                // The match is by substring, so a name of "COM1" also counts as present when only
-                // "COM10" is listed.
-                if (strComm[i].Contains(portName))
+                // The whole name must match, so "COM1" is not found in "COM10".
+                if (strComm[i] == portName)
                 {
                     bexist = true;
                     break;
                 }
             }
+            RegComm.Close();
             return bexist;
         }
         #endregion
@@ -541,12 +546,16 @@ namespace PCComm
                     case TransmissionType.Text:
                         // ReadExisting returns only what has arrived so far, so one reply may span
                         // several events. receiveData and commList keep adding to it until the
-                        // next WriteData clears them.
+                        // next WriteData clears them; the UI thread reads and clears them under
+                        // the same lock.
                         string serial = comPort.ReadExisting();
-                        queue.Enqueue(serial);
-                        msgData = serial;
-                        receiveData += serial;
-                        commList.Append(serial);
+                        lock (queue)
+                        {
+                            queue.Enqueue(serial);
+                            msgData = serial;
+                            receiveData += serial;
+                            commList.Append(serial);
+                        }
                         break;
                     //If the com port has been set in Hex Mode
                     //Handle data as a series of hexadecimal characters
@@ -560,6 +569,7 @@ namespace PCComm
                         comPort.Read(comBuffer, 0, bytes);
                         //Display the data to the user
                         msgData = ByteToHex(comBuffer);
+                        lock (queue) queue.Enqueue(msgData);
                         break;
                     //If the com port has been set in a NULL Mode
                     //Handle data as a series of ASCII characters
@@ -571,8 +581,8 @@ namespace PCComm
             finally
             {
                 // Queued in finally, so DealData runs once per receive event even if the read
-                // throws. DealData ignores msgData and dequeues from queue instead. Only Text mode
-                // enqueues, so in Hex mode DealData finds the queue empty and only sets bRecv.
+                // throws. DealData ignores msgData and dequeues from queue instead, where Text
+                // mode puts the text read and Hex mode its bytes as hex.
                 ThreadPool.QueueUserWorkItem(DealData, msgData);
             }
         }
@@ -585,8 +595,9 @@ namespace PCComm
             this._displayWindow.Invoke(new EventHandler(delegate
             {
                 // Each DealData call takes at most one chunk, matching the one Enqueue per
-                // Text-mode receive event. A chunk cleared by WriteData before this runs is never
-                // shown.
+                // receive event. A chunk cleared by WriteData before this runs is never shown.
+                // The lock keeps the serial thread and WriteData off the queue meanwhile.
+                lock (queue)
                 if (queue.Count >= 1)
                 {
                     string msg = queue.Dequeue().ToString();
