@@ -62,9 +62,8 @@ namespace GALVETEC
             name = value.Length > 1 ? value[1].Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries) : new string[0];
             if (name.Length > 1 && name[0].Contains("rsInput"))
             {
-                // A non-numeric value throws FormatException here instead of showing a message.
-                m_SLSettings.rsInput = Convert.ToInt32(name[1]);
-                // Zero is refused; negative counts pass.
+                // A non-numeric value reads as zero, which is refused; negative counts pass.
+                int.TryParse(name[1], out m_SLSettings.rsInput);
                 if (m_SLSettings.rsInput == 0)
                 {
                     System.Windows.Forms.MessageBox.Show("Please set a right input parameter first.");
@@ -85,7 +84,7 @@ namespace GALVETEC
             name = value.Length > 2 ? value[2].Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries) : new string[0];
             if (name.Length > 1 && name[0].Contains("rsOutput"))
             {
-                m_SLSettings.rsOutput = Convert.ToInt32(name[1]);
+                int.TryParse(name[1], out m_SLSettings.rsOutput);
                 if (m_SLSettings.rsOutput == 0)
                 {
                     System.Windows.Forms.MessageBox.Show("Please set a right output parameter first.");

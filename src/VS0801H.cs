@@ -896,7 +896,7 @@ namespace GALVETEC
             string[] strArray = str3.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
             // A key with no value, such as "rsModelName=", splits into one part and is rejected.
             // Any text after a second '=' is dropped.
-            string[] strArray2 = strArray[0].Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries);
+            string[] strArray2 = strArray.Length > 0 ? strArray[0].Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries) : new string[] { string.Empty };
             if (strArray2[0].Contains("rsModelName") && (strArray2.Length > 1))
             {
                 this.m_SLSettings.rsmodelName = strArray2[1];
@@ -906,12 +906,12 @@ namespace GALVETEC
                 MessageBox.Show("Please set modelname parameter first.");
                 return false;
             }
-            string[] strArray3 = strArray[1].Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries);
+            string[] strArray3 = strArray.Length > 1 ? strArray[1].Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries) : new string[] { string.Empty };
             if (strArray3[0].Contains("rsInput") && (strArray3.Length > 1))
             {
-                // The value must be an integer; "rsInput=8" gives 8. Zero is rejected because it
-                // would leave the port list empty.
-                this.m_SLSettings.rsInput = Convert.ToInt32(strArray3[1]);
+                // The value must be an integer; "rsInput=8" gives 8. Zero, or a value that is not a
+                // number, is rejected because it would leave the port list empty.
+                int.TryParse(strArray3[1], out this.m_SLSettings.rsInput);
                 if (this.m_SLSettings.rsInput == 0)
                 {
                     MessageBox.Show("Please set a right input parameter first.");
@@ -923,10 +923,10 @@ namespace GALVETEC
                 MessageBox.Show("Please set input parameter first.");
                 return false;
             }
-            string[] strArray4 = strArray[2].Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries);
+            string[] strArray4 = strArray.Length > 2 ? strArray[2].Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries) : new string[] { string.Empty };
             if (strArray4[0].Contains("rsOutput") && (strArray4.Length > 1))
             {
-                this.m_SLSettings.rsOutput = Convert.ToInt32(strArray4[1]);
+                int.TryParse(strArray4[1], out this.m_SLSettings.rsOutput);
                 if (this.m_SLSettings.rsOutput == 0)
                 {
                     MessageBox.Show("Please set a right output parameter first.");

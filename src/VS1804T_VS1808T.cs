@@ -106,10 +106,9 @@ namespace GALVETEC
             string[] rsInput = lines.Length > 1 ? lines[1].Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries) : new string[] { string.Empty };
             if (rsInput[0].Contains("rsInput") && rsInput.Length > 1)
             {
-                // A value that is not numeric makes Convert.ToInt32 throw instead of returning
-                // false.
-                m_SLSettings.rsInput = Convert.ToInt32(rsInput[1]);
-                // Zero counts as unset. The port list cannot be built from it.
+                // Zero, or a value that is not numeric, counts as unset. The port list cannot be
+                // built from it.
+                int.TryParse(rsInput[1], out m_SLSettings.rsInput);
                 if (m_SLSettings.rsInput == 0)
                 {
                     MessageBox.Show("Please set a right input parameter first.");
@@ -125,7 +124,7 @@ namespace GALVETEC
             string[] rsOutput = lines.Length > 2 ? lines[2].Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries) : new string[] { string.Empty };
             if (rsOutput[0].Contains("rsOutput") && rsOutput.Length > 1)
             {
-                m_SLSettings.rsOutput = Convert.ToInt32(rsOutput[1]);
+                int.TryParse(rsOutput[1], out m_SLSettings.rsOutput);
                 if (m_SLSettings.rsOutput == 0)
                 {
                     MessageBox.Show("Please set a right output parameter first.");

@@ -144,8 +144,8 @@ namespace GALVETEC
 		/// <summary>
 		/// This reads RS232.pfw from the current working directory as UTF-8. The first three
 		/// non-blank CRLF lines must be rsModelName=, rsInput= and rsOutput= in that order, e.g.
-		/// "rsInput=8" sets 8. An empty value or zero is rejected with a message. Fewer than three
-		/// lines or a non-numeric count throws instead of returning false.
+		/// "rsInput=8" sets 8. A missing line, an empty value, zero or a non-numeric count is
+		/// rejected with a message.
 		/// </summary>
 		private bool parseFile()
 		{
@@ -164,7 +164,7 @@ namespace GALVETEC
 
 			string[] allStrArray = allStr.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
 
-			string[] rsModelName = allStrArray[0].Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries);
+			string[] rsModelName = allStrArray.Length > 0 ? allStrArray[0].Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries) : new string[] { string.Empty };
 			if ((rsModelName[0].Contains("rsModelName")) && (rsModelName.Length > 1))
 			{
 				m_SLSettings.rsmodelName = rsModelName[1];
@@ -175,10 +175,10 @@ namespace GALVETEC
 				return false;
 			}
 
-			string[] rsInput = allStrArray[1].Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries);
+			string[] rsInput = allStrArray.Length > 1 ? allStrArray[1].Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries) : new string[] { string.Empty };
 			if ((rsInput[0].Contains("rsInput")) && (rsInput.Length > 1))
 			{
-				m_SLSettings.rsInput = Convert.ToInt32(rsInput[1]);
+				int.TryParse(rsInput[1], out m_SLSettings.rsInput);
 				if (m_SLSettings.rsInput == 0)
 				{
 					MessageBox.Show("Please set a right input parameter first.");
@@ -191,10 +191,10 @@ namespace GALVETEC
 				return false;
 			}
 
-			string[] rsOutput = allStrArray[2].Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries);
+			string[] rsOutput = allStrArray.Length > 2 ? allStrArray[2].Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries) : new string[] { string.Empty };
 			if ((rsOutput[0].Contains("rsOutput")) && (rsOutput.Length > 1))
 			{
-				m_SLSettings.rsOutput = Convert.ToInt32(rsOutput[1]);
+				int.TryParse(rsOutput[1], out m_SLSettings.rsOutput);
 				if (m_SLSettings.rsOutput == 0)
 				{
 					MessageBox.Show("Please set a right output parameter first.");

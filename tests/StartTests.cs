@@ -31,6 +31,21 @@ namespace GALVETEC.Tests
             Assert.Contains("Please set modelname parameter first.", text);
         }
 
+        [Theory]
+        [InlineData("VM0808", "rsInput=eight\r\nrsOutput=8", "Please set a right input parameter first.")]
+        [InlineData("VS1804T", "rsInput=eight\r\nrsOutput=8", "Please set a right input parameter first.")]
+        [InlineData("VS0801H", "rsInput=8\r\nrsOutput=eight", "Please set a right output parameter first.")]
+        [InlineData("VS0801H", "rsInput=8", "Please set output parameter first.")]
+        [InlineData("VM0808T", "rsInput=8\r\nrsOutput=eight", "Please set a right output parameter first.")]
+        [InlineData("VM0808T", "rsInput=8", "Please set output parameter first.")]
+        public void SettingsWithABadCountShowTheirMessage(string model, string counts, string message)
+        {
+            string dir = TestSupport.UseSettings(null, 0, 0);
+            System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "RS232.pfw"), "rsModelName=" + model + "\r\n" + counts + "\r\n");
+            string text = TestSupport.RunMain(f => string.Join(" ", Texts(f)));
+            Assert.Contains(message, text);
+        }
+
         static System.Collections.Generic.IEnumerable<string> Texts(Control c)
         {
             yield return c.Text;

@@ -54,7 +54,16 @@ namespace GALVETEC.Tests
             Assert.Null(error);
             Assert.NotNull(shown);
             Thread.Sleep(300);
+            // A box shown over the window while it loads is the form to look at.
+            shown = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.IsHandleCreated && f.Visible) ?? shown;
             shown.Invoke(new Action(() => { result = look(shown); shown.Close(); }));
+            // A window whose settings fail shows one more box ("Open app failed!") before it ends.
+            for (int i = 0; i < 50 && main.IsAlive; i++)
+            {
+                Thread.Sleep(200);
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.IsHandleCreated && f.Visible).ToArray())
+                    f.BeginInvoke(new Action(f.Close));
+            }
             Assert.True(main.Join(10000));
             Assert.Null(error);
             return result;
