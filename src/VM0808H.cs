@@ -140,6 +140,8 @@ namespace GALVETEC
                 // The first detected port is opened at a fixed 19200 baud, whatever the baud
                 // selector shows.
                 comm_open_my("19200", com_setting1.strComm[0], comm);    
+                // The schedule sender and the send button reopen the port that opened.
+                portId = comm.PortName;
             }
             else
             {
@@ -410,8 +412,7 @@ namespace GALVETEC
 							com.comPort.StopBits = (StopBits)Enum.Parse(typeof(StopBits), com_setting1.StopBits.Substring(0,1).ToString());
 							com.comPort.DataBits = int.Parse(com_setting1.DataBits.Substring(0, 1).ToString());
 							com.comPort.Parity = (Parity)Enum.Parse(typeof(Parity), this.com_setting1.Parity);
-							// portId stays "COM1" until the connect button is pressed, whereas
-							// load opens the first detected port.
+							// portId is the port load opened, or the one the connect button chose.
 							com.comPort.PortName = this.portId;
 							com.comPort.Open();
 						}

@@ -786,6 +786,8 @@ namespace GALVETEC
 			if (com_setting1.strComm.Length != 0)
 			{
 				comm_open_my("19200", com_setting1.strComm[0], comm);
+				// The schedule sender and the send button reopen the port that opened.
+				portId = comm.PortName;
 			}
 			else
 			{

@@ -135,6 +135,27 @@ namespace GALVETEC.Tests
             Assert.All(new ScheduleBLL().getSchedule().Rows.Cast<DataRow>(), r => Assert.Equal(0, Convert.ToInt32(r["Enable"])));
         }
 
+        /// <summary>With the device on COM3, the one port found, the tick sends there, not to COM1.</summary>
+        [Theory]
+        [InlineData("VM0808H")]
+        [InlineData("VM0808T")]
+        public void ScheduleGoesToThePortTheWindowOpened(string model)
+        {
+            if (model == "VM0808H") OnCOM3<VM0808H>(model); else OnCOM3<VM0808T>(model);
+        }
+
+        static void OnCOM3<T>(string model) where T : Form, new()
+        {
+            using (var w = new TestSupport.Window<T>(model, 8, 8, port: "COM3"))
+            {
+                UseDatabase();
+                ((System.Timers.Timer)typeof(T).GetField("tasktimer").GetValue(w.Form)).Stop();
+                Add(1, "Once", "", Minute(DateTime.Now), DateTime.Now);
+                Tick(w.Form, DateTime.Now);
+                Assert.True(w.DeviceGot("sw i01"), w.Find("rtbDisplay").Text);
+            }
+        }
+
         /// <summary>
         /// After a gap of two minutes or more the tick sends nothing and moves each overdue row on
         /// past now; a Once row behind it is moved to a minute from now whatever came before it.

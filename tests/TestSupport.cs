@@ -71,12 +71,12 @@ namespace GALVETEC.Tests
 
         /// <summary>
         /// Starts the device stand-in (stubs/device.py) in the working folder and waits for its
-        /// COM1 link; the commands it receives land in COM1.log there.
+        /// link (COM1 unless told); the commands it receives land in COM1.log (or COM3.log) there.
         /// </summary>
-        public static Process StartDevice()
+        public static Process StartDevice(string port = "COM1")
         {
             string script = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/device.py"));
-            var device = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            var device = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\" " + port) { UseShellExecute = false, RedirectStandardOutput = true });
             device.StandardOutput.ReadLine();
             ForgetPorts();
             return device;
@@ -105,8 +105,7 @@ namespace GALVETEC.Tests
         /// <summary>The command lines that the device stand-in has received so far.</summary>
         public static string DeviceLog()
         {
-            string log = Path.Combine(Environment.CurrentDirectory, "COM1.log");
-            return File.Exists(log) ? File.ReadAllText(log) : "";
+            return string.Concat(Directory.GetFiles(Environment.CurrentDirectory, "COM*.log").Select(File.ReadAllText));
         }
 
         /// <summary>
@@ -118,11 +117,11 @@ namespace GALVETEC.Tests
             public readonly T Form;
             readonly Process device;
 
-            public Window(string model, int input, int output, bool withDevice = true)
+            public Window(string model, int input, int output, bool withDevice = true, string port = "COM1")
             {
                 UseSettings(model, input, output);
                 Program.prsmodelName = model;
-                device = withDevice ? StartDevice() : null;
+                device = withDevice ? StartDevice(port) : null;
                 Form = new T();
                 Form.Show();
                 PumpUntil(() => Find("rtbDisplay").Text.Contains(withDevice ? "Connect to" : "Device can't find serial"));
