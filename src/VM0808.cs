@@ -310,8 +310,9 @@ namespace GALVETEC
                 case 2: muteHidden(); break;
                 case 3: prlHidden(); break;
                 case 4: readHidden(); break;
-                // Echo has no controls of its own. Its ON/OFF buttons are handled by showOnOff.
-                case 5: break;
+                // Echo has no controls of its own. Its ON/OFF buttons, moved by showOnOff, go back
+                // to their default place.
+                case 5: formerOnLocation(); break;
                 case 6: baudHidden(); break;
                 case 7: hiddenComSetting(); break;
             }

@@ -748,10 +748,11 @@ namespace GALVETEC
             string text_v0 = this.comm.DisplayWindow.Text;
             bool flag = false;
             // The length test skips a bare "baud". The rate is what follows the first five
-            // characters, so "baud  38400" gives "38400" after Trim and selects index 2.
+            // characters of the trimmed text, as sent, so "baud  38400" gives "38400" after Trim
+            // and selects index 2.
             if (this.tb_senddata.Text.Contains(head_v0) && this.tb_senddata.Text.Trim().Replace(" ", "").Length > head_v0.Length)
             {
-                string tmp_baud = this.tb_senddata.Text.Remove(0, head_v0.Length + 1).Trim();
+                string tmp_baud = this.tb_senddata.Text.Trim().Remove(0, head_v0.Length + 1).Trim();
                 int index = 0;
                 switch (tmp_baud)
                 {

@@ -89,15 +89,15 @@ namespace GALVETEC
             comm.WriteData("read version\r\n");                                
 
             int timeOutNum = 0;                    
-            // Polls the receive buffer with no delay between passes. The loop stops once a model
-            // name is recognised, or on the third pass if "VS181" has still not been found. Any
-            // reply containing "incorrect" sends "read version" again.
+            // Polls the receive buffer every half second, so a reply can arrive. The loop stops
+            // once a model name is recognised, or on the third pass without one. Any reply
+            // containing "incorrect" sends "read version" again.
             while (true)
             {
                 timeOutNum++;
+                System.Threading.Thread.Sleep(500);
                 int model_index = comm.CommList.ToString().LastIndexOf("VS181");
-                // A match at index 0 is treated the same as no match.
-                if (model_index > 0)
+                if (model_index >= 0)
                 {
                     string tempStr = comm.CommList.ToString();
                     if (tempStr.Contains("VS1814T"))
@@ -124,7 +124,7 @@ namespace GALVETEC
                     break;
                 }
 
-                if (timeOutNum == 3 && model_index < 0)
+                if (timeOutNum == 3)
                 {
                     Console.WriteLine("baudrate incorrect:"+comm.CommList.ToString());
                     break;
