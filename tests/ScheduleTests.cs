@@ -81,13 +81,20 @@ namespace GALVETEC.Tests
             if (model == "VM0808H") Job<VM0808H>(model); else Job<VM0808T>(model);
         }
 
+        /// <summary>The sender's window with the device on that port, an empty schedule, its timer stopped.</summary>
+        static TestSupport.Window<T> Sender<T>(string model, string port = "COM1") where T : Form, new()
+        {
+            var w = new TestSupport.Window<T>(model, 8, 8, port: port);
+            UseDatabase();
+            ((System.Timers.Timer)typeof(T).GetField("tasktimer").GetValue(w.Form)).Stop();
+            return w;
+        }
+
         static void Job<T>(string model) where T : Form, new()
         {
-            var w = new TestSupport.Window<T>(model, 8, 8);
+            var w = Sender<T>(model);
             try
             {
-                UseDatabase();
-                ((System.Timers.Timer)typeof(T).GetField("tasktimer").GetValue(w.Form)).Stop();
                 // A Once row must start in the coming minute: keep that minute from turning over mid-test.
                 TestSupport.PumpUntil(() => DateTime.Now.Second < 50, 11000);
                 DateTime coming = Minute(DateTime.Now).AddMinutes(1);
@@ -146,10 +153,8 @@ namespace GALVETEC.Tests
 
         static void OnCOM3<T>(string model) where T : Form, new()
         {
-            using (var w = new TestSupport.Window<T>(model, 8, 8, port: "COM3"))
+            using (var w = Sender<T>(model, "COM3"))
             {
-                UseDatabase();
-                ((System.Timers.Timer)typeof(T).GetField("tasktimer").GetValue(w.Form)).Stop();
                 Add(1, "Once", "", Minute(DateTime.Now), DateTime.Now);
                 Tick(w.Form, DateTime.Now);
                 Assert.True(w.DeviceGot("sw i01"), w.Find("rtbDisplay").Text);
