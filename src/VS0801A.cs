@@ -296,8 +296,7 @@ namespace GALVETEC
         /// </summary>
         private void portColor(int num)
         {
-            int val = num;
-            switch (val)
+            switch (num)
             {
                 default:
                     return;
@@ -406,8 +405,7 @@ namespace GALVETEC
         /// </summary>
         private void ControlsCommand(int btnNum)
         {
-            int val = btnNum;
-            switch (val)
+            switch (btnNum)
             {
                 default:
                     return;
@@ -1281,7 +1279,6 @@ namespace GALVETEC
             // Marking first is required: getPortTemp reads the marks, so it then returns the
             // clicked input.
             this.defaultPortColor((Button)sender);
-            string name = ((Button)sender).Name;
             string tempPort = this.getPortTemp();
             switch (this.m_which_command)
             {
@@ -1309,7 +1306,6 @@ namespace GALVETEC
             // Marked before commonSwCommand so the clicked mode is the one read back. Goto appends
             // on or off from bGotoOn.
             this.smStatus((Button)sender);
-            string tempPort = string.Empty;
             this.commonSwCommand();
             this.sendCommand();
         }
