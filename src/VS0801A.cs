@@ -291,12 +291,12 @@ namespace GALVETEC
         }
 
         /// <summary>
-        /// Marks input num (1 to 8) in Color.Blue, the same as nextColor, without clearing the
+        /// Marks input inputNumber (1 to 8) in Color.Blue, the same as nextColor, without clearing the
         /// others. Other values are ignored.
         /// </summary>
-        private void portColor(int num)
+        private void portColor(int inputNumber)
         {
-            switch (num)
+            switch (inputNumber)
             {
                 default:
                     return;
@@ -461,9 +461,9 @@ namespace GALVETEC
                     // i03 auto". With no mode marked the text stays "swmode ".
                     if (this.sm_auto.ForeColor == this.nextColor)
                     {
-                        string i0 = "i0" +
+                        string autoPort = "i0" +
                             (Convert.ToString(this.com_smport.SelectedIndex + 1));
-                        this.tb_senddata.Text += i0;
+                        this.tb_senddata.Text += autoPort;
                         this.tb_senddata.Text += " auto";
                     }
                     else if (this.sm_next.ForeColor == this.nextColor)
@@ -742,35 +742,35 @@ namespace GALVETEC
         {
             // Follows a typed baud command. After "baud <rate>" has been sent, this reconnects at
             // that rate if it is 9600, 19200 or 38400. Any other rate leaves the port as it is.
-            string head_v0 = "baud";
-            string text_v0 = this.comm.DisplayWindow.Text;
-            bool flag = false;
+            string baudKeyword = "baud";
+            string displayText = this.comm.DisplayWindow.Text;
+            bool knownRate = false;
             // The length test skips a bare "baud". The rate is what follows the first five
             // characters of the trimmed text, as sent, so "baud  38400" gives "38400" after Trim
             // and selects index 2.
-            if (this.tb_senddata.Text.Contains(head_v0) && this.tb_senddata.Text.Trim().Replace(" ", "").Length > head_v0.Length)
+            if (this.tb_senddata.Text.Contains(baudKeyword) && this.tb_senddata.Text.Trim().Replace(" ", "").Length > baudKeyword.Length)
             {
-                string tmp_baud = this.tb_senddata.Text.Trim().Remove(0, head_v0.Length + 1).Trim();
+                string tmp_baud = this.tb_senddata.Text.Trim().Remove(0, baudKeyword.Length + 1).Trim();
                 int index = 0;
                 switch (tmp_baud)
                 {
                     case "9600":
-                        flag = true;
+                        knownRate = true;
                         index = 0;
                         break;
                     case "19200":
-                        flag = true;
+                        knownRate = true;
                         index = 1;
                         break;
                     case "38400":
                         index = 2;
-                        flag = true;
+                        knownRate = true;
                         break;
                     default:
-                        flag = false;
+                        knownRate = false;
                         break;
                 }
-                if (flag)
+                if (knownRate)
                 {
                     this.com_setting1.SetBaudIndex(index);
                     string portname = string.Empty;
@@ -844,8 +844,8 @@ namespace GALVETEC
             // Only rewrites the text box; nothing is sent here. SelectedIndex 0 gives "swmode i01
             // auto".
             int index = this.com_smport.SelectedIndex + 1;
-            string s0 = "swmode ";
-            this.tb_senddata.Text = s0 + "i0" + index.ToString().Trim() + " auto";
+            string commandHead = "swmode ";
+            this.tb_senddata.Text = commandHead + "i0" + index.ToString().Trim() + " auto";
         }
 
         private void swHidden()
