@@ -291,8 +291,8 @@ namespace GALVETEC
         }
 
         /// <summary>
-        /// Marks input inputNumber (1 to 8) in Color.Blue, the same as nextColor, without clearing the
-        /// others. Other values are ignored.
+        /// Marks input inputNumber (1 to 8) with nextColor, without clearing the others. Other
+        /// values are ignored.
         /// </summary>
         private void portColor(int inputNumber)
         {
@@ -301,35 +301,35 @@ namespace GALVETEC
                 default:
                     return;
                 case 1:
-                    this.btn_port1.ForeColor = Color.Blue;
+                    this.btn_port1.ForeColor = this.nextColor;
                     return;
 
                 case 2:
-                    this.btn_port2.ForeColor = Color.Blue;
+                    this.btn_port2.ForeColor = this.nextColor;
                     return;
 
                 case 3:
-                    this.btn_port3.ForeColor = Color.Blue;
+                    this.btn_port3.ForeColor = this.nextColor;
                     return;
 
                 case 4:
-                    this.btn_port4.ForeColor = Color.Blue;
+                    this.btn_port4.ForeColor = this.nextColor;
                     return;
 
                 case 5:
-                    this.btn_port5.ForeColor = Color.Blue;
+                    this.btn_port5.ForeColor = this.nextColor;
                     return;
 
                 case 6:
-                    this.btn_port6.ForeColor = Color.Blue;
+                    this.btn_port6.ForeColor = this.nextColor;
                     return;
 
                 case 7:
-                    this.btn_port7.ForeColor = Color.Blue;
+                    this.btn_port7.ForeColor = this.nextColor;
                     return;
 
                 case 8:
-                    this.btn_port8.ForeColor = Color.Blue;
+                    this.btn_port8.ForeColor = this.nextColor;
                     return;
             }
         }
@@ -1023,14 +1023,13 @@ namespace GALVETEC
                 this.btn_off.Visible = true;
                 if (_bUserOn)
                 {
-                    // These colours equal nextColor and preColor.
-                    this.btn_on.ForeColor = Color.Blue;
-                    this.btn_off.ForeColor = Color.FromArgb(44, 44, 44);
+                    this.btn_on.ForeColor = this.nextColor;
+                    this.btn_off.ForeColor = this.preColor;
                 }
                 else
                 {
-                    this.btn_on.ForeColor = Color.FromArgb(44, 44, 44);
-                    this.btn_off.ForeColor = Color.Blue;
+                    this.btn_on.ForeColor = this.preColor;
+                    this.btn_off.ForeColor = this.nextColor;
                 }
             }
             else
