@@ -93,28 +93,28 @@ namespace GALVETEC
             this.rtbDisplay.Focus();
             if (this.com_setting1.strComm.Length != 0)
             {
-                string str;
-                string str2;
+                string baudRate;
+                string portName;
                 // Index 1 is the entry whose text is "19200(*)", so the plain number is passed
                 // instead of that display text.
                 if (this.com_setting1.BaudRateIndex == 1)
                 {
-                    str = "19200";
+                    baudRate = "19200";
                 }
                 else
                 {
-                    str = this.com_setting1.BaudRate;
+                    baudRate = this.com_setting1.BaudRate;
                 }
                 // Index 0 stands for the first detected port, strComm[0].
                 if (this.com_setting1.PortNameIndex == 0)
                 {
-                    str2 = this.com_setting1.strComm[0];
+                    portName = this.com_setting1.strComm[0];
                 }
                 else
                 {
-                    str2 = this.com_setting1.PortName;
+                    portName = this.com_setting1.PortName;
                 }
-                this.comm_connect_my(str, str2);
+                this.comm_connect_my(baudRate, portName);
             }
             else
             {
@@ -232,9 +232,9 @@ namespace GALVETEC
                 this.sm_default.ForeColor = this.unclickColor;
                 this.sm_auto.ForeColor = this.clickColor;
                 this.sm_next.ForeColor = this.unclickColor;
-                int num = this.com_smport.SelectedIndex + 1;
+                int port = this.com_smport.SelectedIndex + 1;
                 string text = "swmode ";
-                this.tb_senddata.Text = text + "i0" + num.ToString().Trim() + " auto";
+                this.tb_senddata.Text = text + "i0" + port.ToString().Trim() + " auto";
             }
             this.isFirst = false;
         }
@@ -287,8 +287,8 @@ namespace GALVETEC
                     this.tb_senddata.Text = "swmode ";
                     if (this.sm_auto.ForeColor == this.clickColor)
                     {
-                        string text = "i0" + Convert.ToString((int) (this.com_smport.SelectedIndex + 1));
-                        this.tb_senddata.Text = this.tb_senddata.Text + text;
+                        string portId = "i0" + Convert.ToString((int) (this.com_smport.SelectedIndex + 1));
+                        this.tb_senddata.Text = this.tb_senddata.Text + portId;
                         this.tb_senddata.Text = this.tb_senddata.Text + " auto";
                     }
                     else if (this.sm_next.ForeColor == this.clickColor)
@@ -891,27 +891,27 @@ namespace GALVETEC
                 return false;
             }
             StreamReader reader = new StreamReader(path, Encoding.UTF8);
-            string str3 = reader.ReadToEnd();
+            string fileContents = reader.ReadToEnd();
             reader.Close();
-            string[] strArray = str3.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+            string[] lines = fileContents.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
             // A key with no value, such as "rsModelName=", splits into one part and is rejected.
             // Any text after a second '=' is dropped.
-            string[] strArray2 = strArray.Length > 0 ? strArray[0].Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries) : new string[] { string.Empty };
-            if (strArray2[0].Contains("rsModelName") && (strArray2.Length > 1))
+            string[] modelParts = lines.Length > 0 ? lines[0].Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries) : new string[] { string.Empty };
+            if (modelParts[0].Contains("rsModelName") && (modelParts.Length > 1))
             {
-                this.m_SLSettings.rsmodelName = strArray2[1];
+                this.m_SLSettings.rsmodelName = modelParts[1];
             }
             else
             {
                 MessageBox.Show("Please set modelname parameter first.");
                 return false;
             }
-            string[] strArray3 = strArray.Length > 1 ? strArray[1].Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries) : new string[] { string.Empty };
-            if (strArray3[0].Contains("rsInput") && (strArray3.Length > 1))
+            string[] inputParts = lines.Length > 1 ? lines[1].Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries) : new string[] { string.Empty };
+            if (inputParts[0].Contains("rsInput") && (inputParts.Length > 1))
             {
                 // The value must be an integer; "rsInput=8" gives 8. Zero, or a value that is not a
                 // number, is rejected because it would leave the port list empty.
-                int.TryParse(strArray3[1], out this.m_SLSettings.rsInput);
+                int.TryParse(inputParts[1], out this.m_SLSettings.rsInput);
                 if (this.m_SLSettings.rsInput == 0)
                 {
                     MessageBox.Show("Please set a right input parameter first.");
@@ -923,10 +923,10 @@ namespace GALVETEC
                 MessageBox.Show("Please set input parameter first.");
                 return false;
             }
-            string[] strArray4 = strArray.Length > 2 ? strArray[2].Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries) : new string[] { string.Empty };
-            if (strArray4[0].Contains("rsOutput") && (strArray4.Length > 1))
+            string[] outputParts = lines.Length > 2 ? lines[2].Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries) : new string[] { string.Empty };
+            if (outputParts[0].Contains("rsOutput") && (outputParts.Length > 1))
             {
-                int.TryParse(strArray4[1], out this.m_SLSettings.rsOutput);
+                int.TryParse(outputParts[1], out this.m_SLSettings.rsOutput);
                 if (this.m_SLSettings.rsOutput == 0)
                 {
                     MessageBox.Show("Please set a right output parameter first.");
@@ -987,34 +987,34 @@ namespace GALVETEC
         }
 
         /// <summary>
-        /// The ON/OFF row appears only on tabs 0 (display, bPowerOn) and 1 (goto, bGotoOn). flag
-        /// picks which button is highlighted, and flag2 shows or hides the row.
+        /// The ON/OFF row appears only on tabs 0 (display, bPowerOn) and 1 (goto, bGotoOn).
+        /// highlightOn picks which button is highlighted, and showRow shows or hides the row.
         /// </summary>
         private void showOnOff()
         {
-            bool flag = true;
-            bool flag2 = true;
+            bool highlightOn = true;
+            bool showRow = true;
             switch (this.m_which_command)
             {
                 case 0:
                     if (!this.bPowerOn)
                     {
-                        flag = false;
+                        highlightOn = false;
                     }
                     break;
 
                 case 1:
                     if (!this.bGotoOn)
                     {
-                        flag = false;
+                        highlightOn = false;
                     }
                     break;
 
                 default:
-                    flag2 = false;
+                    showRow = false;
                     break;
             }
-            if (flag2)
+            if (showRow)
             {
                 this.btn_on.Visible = true;
                 this.btn_off.Visible = true;
@@ -1030,7 +1030,7 @@ namespace GALVETEC
                         this.lab_display.Visible = false;
                         break;
                 }
-                if (flag)
+                if (highlightOn)
                 {
                     this.btn_on.ForeColor = this.clickColor;
                     this.btn_off.ForeColor = this.unclickColor;
@@ -1151,32 +1151,32 @@ namespace GALVETEC
         private void btn_onOroff_Click(object sender, EventArgs e)
         {
             string name = ((Button) sender).Name;
-            bool flag = false;
-            string str2 = string.Empty;
+            bool isOn = false;
+            string state = string.Empty;
             if (name == this.btn_on.Name)
             {
-                flag = true;
+                isOn = true;
                 this.btn_on.ForeColor = this.clickColor;
                 this.btn_off.ForeColor = this.unclickColor;
-                str2 = "on";
+                state = "on";
             }
             else if (name == this.btn_off.Name)
             {
-                flag = false;
+                isOn = false;
                 this.btn_off.ForeColor = this.clickColor;
                 this.btn_on.ForeColor = this.unclickColor;
-                str2 = "off";
+                state = "off";
             }
             switch (this.m_which_command)
             {
                 case 0:
-                    this.bPowerOn = flag;
-                    this.tb_senddata.Text = "sw " + str2;
+                    this.bPowerOn = isOn;
+                    this.tb_senddata.Text = "sw " + state;
                     break;
 
                 case 1:
-                    this.bGotoOn = flag;
-                    this.tb_senddata.Text = "swmode goto " + str2;
+                    this.bGotoOn = isOn;
+                    this.tb_senddata.Text = "swmode goto " + state;
                     break;
             }
             // Replies from every send go to the status label, even if something else was set as
@@ -1205,48 +1205,48 @@ namespace GALVETEC
             this.Port8.ForeColor = this.unclickColor;
             string name = ((Button) sender).Name;
             this.tb_senddata.Text = "sw ";
-            string str2 = string.Empty;
+            string portId = string.Empty;
             if (name == this.Port1.Name)
             {
                 this.Port1.ForeColor = this.clickColor;
-                str2 = "i01";
+                portId = "i01";
             }
             else if (name == this.Port2.Name)
             {
                 this.Port2.ForeColor = this.clickColor;
-                str2 = "i02";
+                portId = "i02";
             }
             else if (name == this.Port3.Name)
             {
                 this.Port3.ForeColor = this.clickColor;
-                str2 = "i03";
+                portId = "i03";
             }
             else if (name == this.Port4.Name)
             {
                 this.Port4.ForeColor = this.clickColor;
-                str2 = "i04";
+                portId = "i04";
             }
             else if (name == this.Port5.Name)
             {
                 this.Port5.ForeColor = this.clickColor;
-                str2 = "i05";
+                portId = "i05";
             }
             else if (name == this.Port6.Name)
             {
                 this.Port6.ForeColor = this.clickColor;
-                str2 = "i06";
+                portId = "i06";
             }
             else if (name == this.Port7.Name)
             {
                 this.Port7.ForeColor = this.clickColor;
-                str2 = "i07";
+                portId = "i07";
             }
             else if (name == this.Port8.Name)
             {
                 this.Port8.ForeColor = this.clickColor;
-                str2 = "i08";
+                portId = "i08";
             }
-            this.tb_senddata.Text = this.tb_senddata.Text + str2;
+            this.tb_senddata.Text = this.tb_senddata.Text + portId;
             if ((this.comm.DisplayWindow == null) || (this.comm.DisplayWindow != this.rtbDisplay))
             {
                 this.comm.DisplayWindow = this.rtbDisplay;
