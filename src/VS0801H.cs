@@ -233,8 +233,7 @@ namespace GALVETEC
                 this.sm_auto.ForeColor = this.clickColor;
                 this.sm_next.ForeColor = this.unclickColor;
                 int port = this.com_smport.SelectedIndex + 1;
-                string text = "swmode ";
-                this.tb_senddata.Text = text + "i0" + port.ToString().Trim() + " auto";
+                this.tb_senddata.Text = "swmode " + "i0" + port.ToString().Trim() + " auto";
             }
             this.isFirst = false;
         }
@@ -287,7 +286,7 @@ namespace GALVETEC
                     this.tb_senddata.Text = "swmode ";
                     if (this.sm_auto.ForeColor == this.clickColor)
                     {
-                        string portId = "i0" + Convert.ToString((int) (this.com_smport.SelectedIndex + 1));
+                        string portId = "i0" + Convert.ToString(this.com_smport.SelectedIndex + 1);
                         this.tb_senddata.Text = this.tb_senddata.Text + portId;
                         this.tb_senddata.Text = this.tb_senddata.Text + " auto";
                     }
@@ -324,7 +323,6 @@ namespace GALVETEC
         /// </summary>
         private string getPortTemp()
         {
-            string str = string.Empty;
             if (this.Port1.ForeColor == this.clickColor)
             {
                 return "i01";
@@ -357,7 +355,7 @@ namespace GALVETEC
             {
                 return "i08";
             }
-            return str;
+            return string.Empty;
         }
 
         private void hiddenComSetting()
@@ -871,7 +869,7 @@ namespace GALVETEC
         {
             for (int i = 0; i < this.m_SLSettings.rsInput; i++)
             {
-                this.com_smport.Items.Add("PORT" + Convert.ToString((int) (i + 1)));
+                this.com_smport.Items.Add("PORT" + Convert.ToString(i + 1));
             }
             this.com_smport.SelectedIndex = 0;
         }
