@@ -561,8 +561,8 @@ namespace GALVETEC
                 {
                     // The combo index 0 to 3 maps to inputs 1 to 4. For example, index 2 gives
                     // "swmode i03 auto".
-                    int a = (int)(this.com_smport.SelectedIndex + 1);
-                    tb_senddata.Text = "swmode " + ("i0" + a.ToString().Trim()) + " auto";
+                    int port = this.com_smport.SelectedIndex + 1;
+                    tb_senddata.Text = "swmode " + ("i0" + port.ToString().Trim()) + " auto";
                 }
                 else if (m_which_swmode == 13)
                 {
@@ -605,7 +605,7 @@ namespace GALVETEC
             m_which_swmode = 12;
             showSwMode();
 
-            int port = (int)(this.com_smport.SelectedIndex +1);
+            int port = this.com_smport.SelectedIndex +1;
             tb_senddata.Text = "swmode " + ("i0" + port.ToString().Trim()) +" auto";
             comm.WriteData(tb_senddata.Text.TrimEnd() + "\r\n");
         }
@@ -620,7 +620,7 @@ namespace GALVETEC
             m_which_swmode = 12;
             showSwMode();
 
-            int port = (int)(this.com_smport.SelectedIndex + 1);
+            int port = this.com_smport.SelectedIndex + 1;
             tb_senddata.Text = "swmode " + ("i0" + port.ToString().Trim()) + " auto";
             if (!intial) comm.WriteData(tb_senddata.Text.TrimEnd() + "\r\n");
         }
