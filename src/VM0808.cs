@@ -154,7 +154,7 @@ namespace GALVETEC
         void showOnOff()
         {
             bool bOn = true;
-            bool bFlag = true;
+            bool hasOnOff = true;
             switch (m_which_command)
             {
                 case 0:
@@ -170,11 +170,11 @@ namespace GALVETEC
                         bOn = false;
                     break;
                 default:
-                    bFlag = false;
+                    hasOnOff = false;
                     break;
             }
 
-            if (bFlag)
+            if (hasOnOff)
             {
                 // btn_on, btn_off and label_fuc are shared by several modes, so each mode moves
                 // them to its own layout.
@@ -481,24 +481,24 @@ namespace GALVETEC
             // "o0" prefix yields two digits only for ports 1 to 9.
             int intputIndex = this.combo_input.SelectedIndex;
             int outputIndex = this.combo_output.SelectedIndex;
-            string strTemp = "";
+            string portPart = "";
             tb_senddata.Text = "sw ";
             //output
             if (outputIndex < this.combo_output.Items.Count -1)
             {
-                strTemp = "o0" + (outputIndex+1).ToString() + " ";
+                portPart = "o0" + (outputIndex+1).ToString() + " ";
             } 
             else
             {
-                strTemp = "o* ";
+                portPart = "o* ";
             }
-            tb_senddata.Text += strTemp;       
+            tb_senddata.Text += portPart;       
             //input
             if (intputIndex < m_SLSettings.rsInput)
             {
-                strTemp = "i0" + Convert.ToString(intputIndex + 1) + " ";
+                portPart = "i0" + Convert.ToString(intputIndex + 1) + " ";
             }
-            tb_senddata.Text += strTemp;
+            tb_senddata.Text += portPart;
             if (this.btn_Audio.ForeColor == nextColor)
             {
                 tb_senddata.Text += "audio";
@@ -538,18 +538,18 @@ namespace GALVETEC
         void MuteCommand()
         {
             tb_senddata.Text = "mute ";
-            string strTemp = "";
+            string outputPart = "";
             int nOutputIndex = this.combo_output.SelectedIndex;
 
             if (nOutputIndex < this.combo_output.Items.Count-1)
             {
-                strTemp = "o0" + Convert.ToString(nOutputIndex+1) + " ";
+                outputPart = "o0" + Convert.ToString(nOutputIndex+1) + " ";
             }
             else
             {
-                strTemp = "o* ";
+                outputPart = "o* ";
             }
-            tb_senddata.Text += strTemp;
+            tb_senddata.Text += outputPart;
 
             if (bMuteOn)
             {
@@ -921,16 +921,16 @@ namespace GALVETEC
             saveStatus((Button)sender);
             
             string btnName = ((Button)sender).Name;
-            string temp = string.Empty;
+            string saveOrLoad = string.Empty;
             if (btnName == this.btn_save.Name)
             {
                 bSave = true;
-                temp = " save";
+                saveOrLoad = " save";
             }
             else if (btnName == this.btn_load.Name)
             {
                 bSave = false;
-                temp = " load";
+                saveOrLoad = " load";
             }
             
             this.tb_senddata.Text = "profile f";
@@ -943,7 +943,7 @@ namespace GALVETEC
             {
                 tb_senddata.Text += combo_pronum.SelectedItem.ToString();
             }
-            tb_senddata.Text += temp;
+            tb_senddata.Text += saveOrLoad;
             
         }
         private void btn_swVideoAndAudio_Click(object sender, EventArgs e)
@@ -963,18 +963,18 @@ namespace GALVETEC
             this.rtbDisplay.Focus();
             onOroffStatus((Button)sender);
             string btnName = ((Button)sender).Name;
-            string temp = string.Empty;
+            string onOff = string.Empty;
             bool bOn = false;
             if (btnName == this.btn_on.Name)
             {
                 bOn = true;
-                temp = "on";
+                onOff = "on";
             }
             else
                 if (btnName == this.btn_off.Name)
                 {
                     bOn = false;
-                    temp = "off";
+                    onOff = "off";
                 }
             switch (m_which_command)
             {
@@ -1006,7 +1006,7 @@ namespace GALVETEC
                         tb_senddata.Text += "";
                     }
 
-                    tb_senddata.Text += temp;
+                    tb_senddata.Text += onOff;
                     break;
                 case 2:
                     bMuteOn = bOn;
@@ -1037,20 +1037,20 @@ namespace GALVETEC
         private void readCommand()
         {
             tb_senddata.Text = "read ";
-            string strTemp = "";
+            string outputPart = "";
             int outputIndex = this.combo_output.SelectedIndex;
             if (outputIndex < this.combo_output.Items.Count - 1)
             {
-                strTemp = "o0" + Convert.ToString(outputIndex + 1) + " ";
+                outputPart = "o0" + Convert.ToString(outputIndex + 1) + " ";
             }
             else
             {
-                strTemp = "o* ";
+                outputPart = "o* ";
             }
 
             if (this.ri_audio.ForeColor == nextColor)
             {
-                tb_senddata.Text += strTemp;
+                tb_senddata.Text += outputPart;
                 tb_senddata.Text += "audio";
 
             }
@@ -1061,7 +1061,7 @@ namespace GALVETEC
             else if (this.ri_read.ForeColor == nextColor)
             {
                 tb_senddata.Text = "read ";
-                tb_senddata.Text += strTemp;
+                tb_senddata.Text += outputPart;
             }
             else if (this.ri_version.ForeColor == nextColor)
             {
@@ -1069,7 +1069,7 @@ namespace GALVETEC
             }
             else if (this.ri_video.ForeColor == nextColor)
             {
-                tb_senddata.Text += strTemp;
+                tb_senddata.Text += outputPart;
                 tb_senddata.Text += "video";
             }
         }
@@ -1119,25 +1119,25 @@ namespace GALVETEC
         //重新打开串口
         private string ReConnectCom(string baudrate)
         {
-            var portIndex = 0;
+            var baudIndex = 0;
             switch (baudrate)
             {
                 // An unknown or empty rate falls through to index 0, the 9600 entry.
                 case "9600":
                 default:
-                    portIndex = 0;
+                    baudIndex = 0;
                     break;
                 case "19200":
-                    portIndex = 1;
+                    baudIndex = 1;
                     break;
                 case "38400":
-                    portIndex = 2;
+                    baudIndex = 2;
                     break;
                 case "115200":
-                    portIndex = 3;
+                    baudIndex = 3;
                     break;
             }
-            com_setting1.SetBaudIndex(portIndex);
+            com_setting1.SetBaudIndex(baudIndex);
             String strPortName;
             if (com_setting1.PortNameIndex == 0)
                 strPortName = com_setting1.strComm[0];
@@ -1153,7 +1153,7 @@ namespace GALVETEC
         {
             string tag = "baud";
             string str = comm.DisplayWindow.Text;
-            bool bFlag = false;
+            bool knownRate = false;
             // This parses free-typed text such as "baud 38400". Remove(0, 5) assumes "baud" starts
             // the text and is followed by one separator. The length check skips the bare word
             // "baud". Only the four listed rates reconnect the port; any other value leaves the
@@ -1166,14 +1166,14 @@ namespace GALVETEC
                 {
                     // The indexes 0 to 3 follow the order 9600, 19200, 38400, 115200, the same
                     // mapping ReConnectCom passes to SetBaudIndex.
-                    case "9600": bFlag = true; index = 0; break;
-                    case "19200": bFlag = true; index = 1; break;
-                    case "38400": index = 2; bFlag = true; break;
-                    case "115200": index = 3; bFlag = true; break;
-                    default: bFlag = false; break;
+                    case "9600": knownRate = true; index = 0; break;
+                    case "19200": knownRate = true; index = 1; break;
+                    case "38400": index = 2; knownRate = true; break;
+                    case "115200": index = 3; knownRate = true; break;
+                    default: knownRate = false; break;
                 }
                 //if only right baud rate input can choose the correct baud rate
-                if (bFlag)
+                if (knownRate)
                 {
                     com_setting1.SetBaudIndex(index);
                     string strPortName;
