@@ -588,7 +588,6 @@ namespace GALVETEC
             this.rtbDisplay.Focus();
             btn_send.Image = Properties.Resources.send_2;
             comm._allreceive = "";
-            string strTemp = combo_input.SelectedText;
             if (comm.DisplayWindow == null)
                 comm.DisplayWindow = rtbDisplay;
             sendCommand();
@@ -713,8 +712,7 @@ namespace GALVETEC
         /// <param name="btnNum"></param>
         private void ControlsCommand(int btnNum)
         {
-            int btnNo = btnNum;
-            switch (btnNo)
+            switch (btnNum)
             {
                 case 0:
                     commonSwCommand();
@@ -950,7 +948,6 @@ namespace GALVETEC
         {
             this.rtbDisplay.Focus();
             videoAndaudioStatus((Button)sender);
-            string btnName = ((Button)sender).Name;
             this.commonSwCommand();
         }
         /// <summary>
@@ -1152,7 +1149,6 @@ namespace GALVETEC
         private void BaudSetting()
         {
             string tag = "baud";
-            string str = comm.DisplayWindow.Text;
             bool knownRate = false;
             // This parses free-typed text such as "baud 38400". Remove(0, 5) assumes "baud" starts
             // the text and is followed by one separator. The length check skips the bare word
