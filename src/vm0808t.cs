@@ -831,25 +831,25 @@ namespace GALVETEC
 		{
 			
 			this.sdt = DateTime.Now;
-			DateTime dt = DateTime.Now.AddMinutes(1);
+			DateTime nextMinute = DateTime.Now.AddMinutes(1);
 			OleDbParameter[] param = new OleDbParameter[] { new OleDbParameter() };
 			// lastTime is set at load and at the end of every tick, so the first tick after start
 			// takes the normal branch.
-			TimeSpan hiaotime = sdt.Subtract(lastTime);
+			TimeSpan sinceLastTick = sdt.Subtract(lastTime);
 			// A gap of two minutes or more since the last tick means ticks were missed. This
 			// branch sends nothing. It only moves each overdue enabled row's NextRun_DateTime
 			// forward past now, and normal ticks take the else branch.
-			if (hiaotime.TotalMinutes >= 2)
+			if (sinceLastTick.TotalMinutes >= 2)
 			{
 				// Both bounds are cut to the minute with seconds forced to 00 and written as
 				// Access date literals between # signs.
 				string sql = "select * from T_Schedule_Info where NextRun_DateTime < #" + this.sdt.ToString("yyyy-MM-dd HH:mm:00") + "# and #" + this.sdt.ToString("yyyy-MM-dd HH:mm:00") + "#<End_DateTime and Enable=1";
-				DataTable dtt = AccessHelper.ExecuteTable(AccessHelper.ConnectionString, CommandType.Text, sql, param);
-				foreach (DataRow dr in dtt.Rows)
+				DataTable overdueRows = AccessHelper.ExecuteTable(AccessHelper.ConnectionString, CommandType.Text, sql, param);
+				foreach (DataRow dr in overdueRows.Rows)
 				{
 					model.Item_id1 = Convert.ToInt32(dr["Item_id"]);
 					//相差值
-					TimeSpan hxz = sdt.Subtract(Convert.ToDateTime(dr["NextRun_DateTime"]));
+					TimeSpan overdue = sdt.Subtract(Convert.ToDateTime(dr["NextRun_DateTime"]));
 					
 					if (dr["Repeat"].ToString() == "Once")
 					{
@@ -862,7 +862,7 @@ namespace GALVETEC
 					}
 					else if (dr["Repeat"].ToString() == "Minute")
 					{
-						TimeSpan _hTime = sdt.Subtract(Convert.ToDateTime(dr["NextRun_DateTime"]));//计算相差的时间
+						TimeSpan minuteOverdue = sdt.Subtract(Convert.ToDateTime(dr["NextRun_DateTime"]));//计算相差的时间
 						int min = Convert.ToInt32(dr["Condition"]);//分钟值
 						if (min == 1)
 						{
@@ -873,10 +873,10 @@ namespace GALVETEC
 						{
 							// Example with min 5, NextRun 10:00 and now 10:17: 17/5 truncates to 3
 							// and the remainder is not zero, so the next run is 10:00 + 4*5 =
-							// 10:20. _hTime includes now's seconds, so the exact-multiple branch
+							// 10:20. minuteOverdue includes now's seconds, so the exact-multiple branch
 							// is only taken on a whole-minute difference.
-							double dDiff = Math.Truncate((double)(_hTime.TotalMinutes / min));
-							if (_hTime.TotalMinutes % min == 0)
+							double dDiff = Math.Truncate((double)(minuteOverdue.TotalMinutes / min));
+							if (minuteOverdue.TotalMinutes % min == 0)
 							{
 								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddMinutes(Convert.ToInt32(dDiff) * min);
 							}
@@ -891,14 +891,14 @@ namespace GALVETEC
 						int hour = Convert.ToInt32(dr["Condition"]);
 						if (hour == 1)
 						{
-							DateTime _x = Convert.ToDateTime(dr["NextRun_DateTime"]);
-							if (_x.Minute > sdt.Minute)
+							DateTime nextRun = Convert.ToDateTime(dr["NextRun_DateTime"]);
+							if (nextRun.Minute > sdt.Minute)
 							{
-								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(Math.Ceiling(hxz.TotalHours)));
+								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(Math.Ceiling(overdue.TotalHours)));
 							}
 							else
 							{
-								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(Math.Truncate(hxz.TotalHours)) + 1);
+								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(Math.Truncate(overdue.TotalHours)) + 1);
 							}
 						}
 						else
@@ -906,8 +906,8 @@ namespace GALVETEC
 							// Example with hour 2, NextRun 08:00 and now 13:30: 5.5/2 truncates to
 							// 2 and the remainder is not zero, so the next run is 08:00 + 3*2 h =
 							// 14:00.
-							double dDiff = Math.Truncate((double)(hxz.TotalHours / hour));
-							if (hxz.TotalHours % hour == 0)
+							double dDiff = Math.Truncate((double)(overdue.TotalHours / hour));
+							if (overdue.TotalHours % hour == 0)
 							{
 								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours((Convert.ToInt32(dDiff)) * hour);
 							}
@@ -923,11 +923,11 @@ namespace GALVETEC
 						// back gives today's date with each time. The new run is built from
 						// Start_Hour and Start_Min, not from the stored NextRun. An equal time
 						// counts as passed and moves the run to tomorrow.
-						DateTime DateTime = Convert.ToDateTime(dr["NextRun_DateTime"]);
-						string a = DateTime.ToShortTimeString();
-						string b = sdt.ToShortTimeString();
-						DateTime q = System.Convert.ToDateTime(a);
-						if (q.CompareTo(System.Convert.ToDateTime(b)) > 0)
+						DateTime nextRun = Convert.ToDateTime(dr["NextRun_DateTime"]);
+						string nextRunTime = nextRun.ToShortTimeString();
+						string nowTime = sdt.ToShortTimeString();
+						DateTime nextRunToday = System.Convert.ToDateTime(nextRunTime);
+						if (nextRunToday.CompareTo(System.Convert.ToDateTime(nowTime)) > 0)
 						{
 							model.NextRun_DateTime1 = new System.DateTime(sdt.Year, sdt.Month, sdt.Day, Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
 						}
@@ -942,20 +942,20 @@ namespace GALVETEC
 						// Here a stored time earlier than now moves the day to tomorrow, and an
 						// equal time stays today. The start time on that day and Condition are
 						// handed to DateChangeWeek.GetDatebyWeek, which fills time.
-						DateTime DateTime = Convert.ToDateTime(dr["NextRun_DateTime"]);
-						string a = DateTime.ToShortTimeString();
-						string b = sdt.ToShortTimeString();
-						DateTime q = System.Convert.ToDateTime(a);
+						DateTime nextRun = Convert.ToDateTime(dr["NextRun_DateTime"]);
+						string nextRunTime = nextRun.ToShortTimeString();
+						string nowTime = sdt.ToShortTimeString();
+						DateTime nextRunToday = System.Convert.ToDateTime(nextRunTime);
 						DateTime day = sdt;
-						if (q.CompareTo(System.Convert.ToDateTime(b)) < 0)
+						if (nextRunToday.CompareTo(System.Convert.ToDateTime(nowTime)) < 0)
 						{
 							day = sdt.AddDays(1);
 						}
 						day = new System.DateTime(day.Year, day.Month, day.Day, Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
 
 						DateTime time = new DateTime();
-						string xx = dr["Condition"].ToString();
-						DateChangeWeek.GetDatebyWeek(ref time, xx, ref day);
+						string weekDay = dr["Condition"].ToString();
+						DateChangeWeek.GetDatebyWeek(ref time, weekDay, ref day);
 						model.NextRun_DateTime1 = time;
 					}
 					else if (dr["Repeat"].ToString() == "Monthly")
@@ -986,41 +986,41 @@ namespace GALVETEC
 				// BETWEEN is inclusive at both ends, so a row due exactly on the next minute
 				// boundary also matches the following tick. Advancing NextRun_DateTime below is
 				// what keeps it from being sent twice. Rows at or past End_DateTime are left out.
-				string sql = "select * from T_Schedule_Info where NextRun_DateTime between #" + this.sdt.ToString("yyyy-MM-dd HH:mm:00") + "# and #" + dt.ToString("yyyy-MM-dd HH:mm:00") + "# and NextRun_DateTime < End_DateTime and Enable=1";
-				DataTable dt1 = AccessHelper.ExecuteTable(AccessHelper.ConnectionString, CommandType.Text, sql, param);
+				string sql = "select * from T_Schedule_Info where NextRun_DateTime between #" + this.sdt.ToString("yyyy-MM-dd HH:mm:00") + "# and #" + nextMinute.ToString("yyyy-MM-dd HH:mm:00") + "# and NextRun_DateTime < End_DateTime and Enable=1";
+				DataTable dueRows = AccessHelper.ExecuteTable(AccessHelper.ConnectionString, CommandType.Text, sql, param);
 				commandstring = "";
-				if (dt1.Rows.Count > 0)
+				if (dueRows.Rows.Count > 0)
 				{
 
-					for (int j = 0; j < dt1.Rows.Count; j++)
+					for (int j = 0; j < dueRows.Rows.Count; j++)
 					{
 
-						string scheduleId = Convert.ToString(dt1.Rows[j]["Item_id"]);
+						string scheduleId = Convert.ToString(dueRows.Rows[j]["Item_id"]);
 						// Once, and any Repeat value not listed, keep DateTime's default (year 1)
 						// as the stored next run.
 						DateTime nextRunDateTime = new DateTime();//下一次时间
-						string timesType = dt1.Rows[j]["Repeat"].ToString();//执行类型（分钟、小时、天数、周）
-						string timesValue = dt1.Rows[j]["Condition"].ToString();
+						string timesType = dueRows.Rows[j]["Repeat"].ToString();//执行类型（分钟、小时、天数、周）
+						string timesValue = dueRows.Rows[j]["Condition"].ToString();
 						switch (timesType)
 						{
 							case "Minute":
-								DateTime date = Convert.ToDateTime(dt1.Rows[j]["NextRun_DateTime"]);
+								DateTime date = Convert.ToDateTime(dueRows.Rows[j]["NextRun_DateTime"]);
 								nextRunDateTime = date.AddMinutes(Convert.ToDouble(timesValue));
 								break;
 							case "Hourly":
-								DateTime dates = Convert.ToDateTime(dt1.Rows[j]["NextRun_DateTime"]);
+								DateTime dates = Convert.ToDateTime(dueRows.Rows[j]["NextRun_DateTime"]);
 								nextRunDateTime = dates.AddHours(Convert.ToDouble(timesValue));
 								break;
 							case "Daily":
-								DateTime times = Convert.ToDateTime(dt1.Rows[j]["NextRun_DateTime"]);
+								DateTime times = Convert.ToDateTime(dueRows.Rows[j]["NextRun_DateTime"]);
 								nextRunDateTime = times.AddDays(1);
 								break;
 							case "Weekly":
-								DateTime time = Convert.ToDateTime(dt1.Rows[j]["NextRun_DateTime"]);
+								DateTime time = Convert.ToDateTime(dueRows.Rows[j]["NextRun_DateTime"]);
 								nextRunDateTime = time.AddDays(7);
 								break;
 							case "Monthly":
-								DateTime timess = Convert.ToDateTime(dt1.Rows[j]["NextRun_DateTime"]);
+								DateTime timess = Convert.ToDateTime(dueRows.Rows[j]["NextRun_DateTime"]);
 								nextRunDateTime = timess.AddMonths(1);
 								break;
 						}
@@ -1029,7 +1029,7 @@ namespace GALVETEC
 						// with empty entries removed. A stored Command holding several
 						// CRLF-separated lines therefore goes out as separate sends, and blank
 						// lines are dropped.
-						commandstring = commandstring + "\r\n" + Convert.ToString(dt1.Rows[j]["Command"]) + "\r\n";
+						commandstring = commandstring + "\r\n" + Convert.ToString(dueRows.Rows[j]["Command"]) + "\r\n";
 
 						model.NextRun_DateTime1 = nextRunDateTime;
 						model.Item_id1 = Convert.ToInt32(scheduleId);
@@ -1062,30 +1062,30 @@ namespace GALVETEC
 						{
 							com.DisplayWindow = this.label1;
 						}
-						foreach (string str in arrSdata)
+						foreach (string command in arrSdata)
 						{
 
-							com.WriteData(str.TrimEnd() + "\r\n");
+							com.WriteData(command.TrimEnd() + "\r\n");
 							// The log folder is not created here. If it is missing, the write
 							// throws and lands in the catch below with the port message.
 							if (File.Exists("C:\\db\\VM0808T\\log.txt"))
 							{
-								StreamWriter aa = new StreamWriter("C:\\db\\VM0808T\\log.txt", true);
-								aa.Write(System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " ");
-								aa.Write(str.TrimEnd());
-								aa.WriteLine();
-								aa.Flush();
-								aa.Close();
+								StreamWriter writer = new StreamWriter("C:\\db\\VM0808T\\log.txt", true);
+								writer.Write(System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " ");
+								writer.Write(command.TrimEnd());
+								writer.WriteLine();
+								writer.Flush();
+								writer.Close();
 							}
 							else
 							{
-								FileStream fs1 = new FileStream("C:\\db\\VM0808T\\log.txt", System.IO.FileMode.Append, System.IO.FileAccess.Write);
-								StreamWriter ss = new StreamWriter(fs1);
-								ss.Write(System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " ");
-								ss.Write(str.TrimEnd());
-								ss.WriteLine();
-								ss.Flush();
-								ss.Close();
+								FileStream logStream = new FileStream("C:\\db\\VM0808T\\log.txt", System.IO.FileMode.Append, System.IO.FileAccess.Write);
+								StreamWriter writer = new StreamWriter(logStream);
+								writer.Write(System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " ");
+								writer.Write(command.TrimEnd());
+								writer.WriteLine();
+								writer.Flush();
+								writer.Close();
 							}
 							// There is a half-second pause after each line, and it blocks the
 							// timer thread, e.g. four lines take two seconds.
