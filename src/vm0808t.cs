@@ -266,7 +266,7 @@ namespace GALVETEC
 			defaultPoint.Y = 0;
 		}
 
-		private void comm_open_my(string bautrate, string portNum, CommunicationManager comma)
+		private void comm_open_my(string bautrate, string portNum, CommunicationManager manager)
 		{
 			comm.Parity = com_setting1.Parity;
 			comm.StopBits = (com_setting1.StopBits);
@@ -277,7 +277,7 @@ namespace GALVETEC
 			comm.OpenPort(com_setting1.strComm);
 		}
 
-		private void comm_connect_my(string bautrate, string portNum, CommunicationManager comma)
+		private void comm_connect_my(string bautrate, string portNum, CommunicationManager manager)
 		{
 			comm.Parity = com_setting1.Parity;
 			comm.StopBits = (com_setting1.StopBits);
@@ -689,41 +689,41 @@ namespace GALVETEC
 
 		private void btn_leftControlBtn_MouseDown(object sender, MouseEventArgs e)
 		{
-			string str = (sender as Button).Name;
-			int binder = 0;
-			if (str == btn_sw.Name)
+			string btnName = (sender as Button).Name;
+			int btnNo = 0;
+			if (btnName == btn_sw.Name)
 			{
-				binder = 0;
+				btnNo = 0;
 				// Only the labels change, moving the "(*)" default marker. The last item is "*".
 				combo_output.Items[0] = "Port1(*)";
 				combo_output.Items[combo_output.Items.Count - 1] = "*";
 			}
-			else if (str == btn_mute.Name)
+			else if (btnName == btn_mute.Name)
 			{
-				binder = 1;
+				btnNo = 1;
 				combo_output.Items[0] = "Port1";
 				combo_output.Items[combo_output.Items.Count - 1] = "*(*)";
 			}
-			else if (str == btn_prl.Name)
+			else if (btnName == btn_prl.Name)
 			{
-				binder = 2;
+				btnNo = 2;
 			}
-			else if (str == btn_vadjust.Name)
+			else if (btnName == btn_vadjust.Name)
 			{
-				binder = 3;
+				btnNo = 3;
 				combo_output.Items[0] = "Port1";
 				combo_output.Items[combo_output.Items.Count - 1] = "*(*)";
 			}
-			else if (str == btn_setting.Name)
+			else if (btnName == btn_setting.Name)
 			{
-				binder = 4;
+				btnNo = 4;
 			}
-			else if (str == btn_schedule.Name)
+			else if (btnName == btn_schedule.Name)
 			{
-				binder = 5;
+				btnNo = 5;
 			}
 
-			ShowControlsUI(binder);
+			ShowControlsUI(btnNo);
 
 		}
 
@@ -1129,8 +1129,8 @@ namespace GALVETEC
 			GC.SuppressFinalize(true);
 			// Every schedule row is disabled when the window closes. Nothing stored runs again
 			// until it is re-enabled.
-			string str = "update T_Schedule_Info set Enable = 0";
-			AccessHelper.ExecuteNonQuery(AccessHelper.ConnectionString, CommandType.Text, str, (OleDbParameter[])null);
+			string sql = "update T_Schedule_Info set Enable = 0";
+			AccessHelper.ExecuteNonQuery(AccessHelper.ConnectionString, CommandType.Text, sql, (OleDbParameter[])null);
 		}
 
 		#region events
@@ -1559,7 +1559,7 @@ namespace GALVETEC
 			
 			if (e.KeyCode == Keys.Return)
 			{
-				string a = this.combo_input.SelectedText;
+				string selectedInput = this.combo_input.SelectedText;
 				
 				if (!comm.comPort.IsOpen)
 				{
@@ -1583,8 +1583,8 @@ namespace GALVETEC
 		private void btn_swAudioAndVideo_Click(object sender, System.EventArgs e)
 		{
 			this.rtbDisplay.Focus();
-			string str = (sender as Button).Name;
-			if (str == btn_audio.Name)
+			string btnName = (sender as Button).Name;
+			if (btnName == btn_audio.Name)
 			{
 				blav = false;
 				blaudio = true;
@@ -1595,7 +1595,7 @@ namespace GALVETEC
 				btn_video.ForeColor = preColor;
 
 			}
-			else if (str == btn_va.Name)
+			else if (btnName == btn_va.Name)
 			{
 				blav = true;
 				blaudio = false;
@@ -1605,7 +1605,7 @@ namespace GALVETEC
 				btn_audio.ForeColor = preColor;
 				btn_video.ForeColor = preColor;
 			}
-			else if (str == btn_video.Name)
+			else if (btnName == btn_video.Name)
 			{
 				blav = false;
 				blaudio = false;
@@ -1621,17 +1621,17 @@ namespace GALVETEC
 		private void btn_onOroff_Click(object sender, System.EventArgs e)
 		{
 			this.rtbDisplay.Focus();
-			string str = (sender as Button).Name;
+			string btnName = (sender as Button).Name;
 			bool swFlag = false;
 			string swDetail = string.Empty;
-			if (str == btn_on.Name)
+			if (btnName == btn_on.Name)
 			{
 				swFlag = true;
 				btn_on.ForeColor = nextColor;
 				btn_off.ForeColor = preColor;
 				swDetail = "on";
 			}
-			else if (str == btn_off.Name)
+			else if (btnName == btn_off.Name)
 			{
 				swFlag = false;
 				btn_off.ForeColor = nextColor;
@@ -1729,22 +1729,22 @@ namespace GALVETEC
 		private void btn_saveOrload_Click(object sender, System.EventArgs e)
 		{
 			this.rtbDisplay.Focus();
-			string str = (sender as Button).Name;
-			string bth = string.Empty;
+			string btnName = (sender as Button).Name;
+			string saveOrLoad = string.Empty;
 			string temp = string.Empty;
-			if (str == btn_save.Name)
+			if (btnName == btn_save.Name)
 			{
 				bSave = true;
 				btn_save.ForeColor = nextColor;
 				btn_load.ForeColor = preColor;
-				bth = "save";
+				saveOrLoad = "save";
 			}
-			else if (str == btn_load.Name)
+			else if (btnName == btn_load.Name)
 			{
 				bSave = false;
 				btn_load.ForeColor = nextColor;
 				btn_save.ForeColor = preColor;
-				bth = "load";
+				saveOrLoad = "load";
 			}
 
 			this.tb_senddata.Text = ("profile f");
@@ -1777,7 +1777,7 @@ namespace GALVETEC
 			this.tb_senddata.Text += (temp);
 
 			//save or load
-			this.tb_senddata.Text += (bth);
+			this.tb_senddata.Text += (saveOrLoad);
 		}
 
 		private void btn_optimize_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
