@@ -670,7 +670,7 @@ namespace GALVETEC
 			// Index 0 takes the first port listed in strComm.
 			if (com_setting1.PortNameIndex == 0)
 			{
-				portId = com_setting1.strComm[0] as string;
+				portId = com_setting1.strComm[0];
 			}
 			else
 			{
@@ -875,7 +875,7 @@ namespace GALVETEC
 							// and the remainder is not zero, so the next run is 10:00 + 4*5 =
 							// 10:20. minuteOverdue includes now's seconds, so the exact-multiple branch
 							// is only taken on a whole-minute difference.
-							double dDiff = Math.Truncate((double)(minuteOverdue.TotalMinutes / min));
+							double dDiff = Math.Truncate(minuteOverdue.TotalMinutes / min);
 							if (minuteOverdue.TotalMinutes % min == 0)
 							{
 								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddMinutes(Convert.ToInt32(dDiff) * min);
@@ -906,7 +906,7 @@ namespace GALVETEC
 							// Example with hour 2, NextRun 08:00 and now 13:30: 5.5/2 truncates to
 							// 2 and the remainder is not zero, so the next run is 08:00 + 3*2 h =
 							// 14:00.
-							double dDiff = Math.Truncate((double)(overdue.TotalHours / hour));
+							double dDiff = Math.Truncate(overdue.TotalHours / hour);
 							if (overdue.TotalHours % hour == 0)
 							{
 								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours((Convert.ToInt32(dDiff)) * hour);
