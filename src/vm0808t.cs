@@ -1004,24 +1004,19 @@ namespace GALVETEC
 						switch (timesType)
 						{
 							case "Minute":
-								DateTime date = Convert.ToDateTime(dueRows.Rows[j]["NextRun_DateTime"]);
-								nextRunDateTime = date.AddMinutes(Convert.ToDouble(timesValue));
+								nextRunDateTime = Convert.ToDateTime(dueRows.Rows[j]["NextRun_DateTime"]).AddMinutes(Convert.ToDouble(timesValue));
 								break;
 							case "Hourly":
-								DateTime dates = Convert.ToDateTime(dueRows.Rows[j]["NextRun_DateTime"]);
-								nextRunDateTime = dates.AddHours(Convert.ToDouble(timesValue));
+								nextRunDateTime = Convert.ToDateTime(dueRows.Rows[j]["NextRun_DateTime"]).AddHours(Convert.ToDouble(timesValue));
 								break;
 							case "Daily":
-								DateTime times = Convert.ToDateTime(dueRows.Rows[j]["NextRun_DateTime"]);
-								nextRunDateTime = times.AddDays(1);
+								nextRunDateTime = Convert.ToDateTime(dueRows.Rows[j]["NextRun_DateTime"]).AddDays(1);
 								break;
 							case "Weekly":
-								DateTime time = Convert.ToDateTime(dueRows.Rows[j]["NextRun_DateTime"]);
-								nextRunDateTime = time.AddDays(7);
+								nextRunDateTime = Convert.ToDateTime(dueRows.Rows[j]["NextRun_DateTime"]).AddDays(7);
 								break;
 							case "Monthly":
-								DateTime timess = Convert.ToDateTime(dueRows.Rows[j]["NextRun_DateTime"]);
-								nextRunDateTime = timess.AddMonths(1);
+								nextRunDateTime = Convert.ToDateTime(dueRows.Rows[j]["NextRun_DateTime"]).AddMonths(1);
 								break;
 						}
 
