@@ -99,20 +99,20 @@ namespace GALVETEC
                 int model_index = comm.CommList.ToString().LastIndexOf("VS181");
                 if (model_index >= 0)
                 {
-                    string tempStr = comm.CommList.ToString();
-                    if (tempStr.Contains("VS1814T"))
+                    string received = comm.CommList.ToString();
+                    if (received.Contains("VS1814T"))
                     {
                         bGetModel = true;
                         m_SLSettings.rsmodelName = "VS1814T";
                     }
-                    else if (tempStr.Contains("VS1818T"))
+                    else if (received.Contains("VS1818T"))
                     {
                         bGetModel = true;                        
                         m_SLSettings.rsmodelName = "VS1818T";
                         Console.WriteLine(comm.CommList.ToString());
                          
                     }
-                    else if (tempStr.Contains("incorrect"))//验证第二次
+                    else if (received.Contains("incorrect"))//验证第二次
                     {
                         comm.WriteData("read version\r\n");                        
                     }
@@ -213,55 +213,55 @@ namespace GALVETEC
             comm.WriteData(tb_senddata.Text.Trim() + "\r\n");
         }
 
-        private string portTemp()
+        private string selectedPortArg()
         {
-            string portTemp = "";
+            string portArg = "";
             // The selected port button is the one whose ForeColor is nextColor, and portStatus
             // keeps only one of them in that colour. The result is empty when none is selected.
             // Example: with btn_3 selected this returns "o03 ", and commonSwCommand builds "sw o03
             // on".
             if (btn_1.ForeColor == nextColor)
             {
-                portTemp = "o01 ";
+                portArg = "o01 ";
             }
             else if (btn_2.ForeColor == nextColor)
             {
-                portTemp = "o02 ";
+                portArg = "o02 ";
             }
             else if (btn_3.ForeColor == nextColor)
             {
-                portTemp = "o03 ";
+                portArg = "o03 ";
             }
             else if (btn_4.ForeColor == nextColor)
             {
-                portTemp = "o04 ";
+                portArg = "o04 ";
             }
             else if (btn_5.ForeColor == nextColor)
             {
-                portTemp = "o05 ";
+                portArg = "o05 ";
             }
             else if (btn_6.ForeColor == nextColor)
             {
-                portTemp = "o06 ";
+                portArg = "o06 ";
             }
             else if (btn_7.ForeColor == nextColor)
             {
-                portTemp = "o07 ";
+                portArg = "o07 ";
             }
             else if (btn_8.ForeColor == nextColor)
             {
-                portTemp = "o08 ";
+                portArg = "o08 ";
             }
             else if (btn_local.ForeColor == nextColor)
             {
-                portTemp = "ol1 ";
+                portArg = "ol1 ";
             }
             else if (btn_allPort.ForeColor == nextColor)
             {
-                portTemp = "o* " ;
+                portArg = "o* " ;
             }
 
-            return portTemp;
+            return portArg;
         }
 
         private void portStatus(Button currentPress)
@@ -395,19 +395,19 @@ namespace GALVETEC
 
         private void BaudSetting()
         {
-            string baud_rate = "baud";//波特率
+            string baudKeyword = "baud";//波特率
             string t_txt = comm.DisplayWindow.Text;
             bool bBaudParst = false;
 
-            if (tb_senddata.Text.Contains(baud_rate))
+            if (tb_senddata.Text.Contains(baudKeyword))
             {
                 // "baud" alone, or followed only by spaces, has no parameter and is ignored.
-                if (tb_senddata.Text.Trim().Replace(" ","").Length > baud_rate.Length)
+                if (tb_senddata.Text.Trim().Replace(" ","").Length > baudKeyword.Length)
                 {
                     // This assumes the text starts with "baud" and one separator, so "baud 38400"
                     // becomes "38400". Only the four rates below reconnect; any other value leaves
                     // the port as it is.
-                    string param = tb_senddata.Text.Remove(0, baud_rate.Length + 1).Trim();
+                    string param = tb_senddata.Text.Remove(0, baudKeyword.Length + 1).Trim();
                     int index = 0;
                     switch (param)
                     {
@@ -675,7 +675,7 @@ namespace GALVETEC
         {
             tb_senddata.Text = "sw ";
             string portTemp = "";
-            portTemp = this.portTemp();
+            portTemp = this.selectedPortArg();
 
             tb_senddata.Text += portTemp;           
 
@@ -695,7 +695,7 @@ namespace GALVETEC
         {
             tb_senddata.Text = "cec ";
             string portTemp = "";
-            portTemp = this.portTemp();
+            portTemp = this.selectedPortArg();
 
             tb_senddata.Text += portTemp;
 
