@@ -163,7 +163,6 @@ namespace GALVETEC
         
         private void port_Click(object sender, EventArgs e)
         {
-            string stName = ((Button)sender).Name;
             portStatus((Button)sender);
 
             // A port click only rebuilds the command text; nothing is sent until on, off or Send
@@ -329,12 +328,6 @@ namespace GALVETEC
 
         private void btn_baudSetting_Click(object sender, EventArgs e)
         {
-            string btnName = string.Empty;
-            string btnText = string.Empty;
-
-            btnName = ((Button)sender).Name;
-            btnText = ((Button)sender).Text;
-            
             baudStatus((Button)sender);
 
             // Cleared here so that it becomes true again only after ReConnectCom runs.
@@ -396,7 +389,6 @@ namespace GALVETEC
         private void BaudSetting()
         {
             string baudKeyword = "baud";//波特率
-            string t_txt = comm.DisplayWindow.Text;
             bool bBaudParst = false;
 
             if (tb_senddata.Text.Contains(baudKeyword))
@@ -674,10 +666,8 @@ namespace GALVETEC
         private void commonSwCommand()
         {
             tb_senddata.Text = "sw ";
-            string portTemp = "";
-            portTemp = this.selectedPortArg();
 
-            tb_senddata.Text += portTemp;           
+            tb_senddata.Text += selectedPortArg();
 
             // In switch mode the on/off word comes from the button colours, whereas CECCommand
             // uses bCecOn.
@@ -694,10 +684,8 @@ namespace GALVETEC
         private void CECCommand()
         {
             tb_senddata.Text = "cec ";
-            string portTemp = "";
-            portTemp = this.selectedPortArg();
 
-            tb_senddata.Text += portTemp;
+            tb_senddata.Text += selectedPortArg();
 
             if (bCecOn)
             {
