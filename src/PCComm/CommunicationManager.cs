@@ -457,11 +457,11 @@ namespace PCComm
             {
                 return bexist;
             }
-            string[] ass = RegComm.GetValueNames();
-            string[] strComm = new string[ass.Length];       //存放当前可用的串口名称    
-            for (int i = 0; i < ass.Length; i++)
+            string[] valueNames = RegComm.GetValueNames();
+            string[] strComm = new string[valueNames.Length];       //存放当前可用的串口名称    
+            for (int i = 0; i < valueNames.Length; i++)
             {
-                strComm[i] = (string)RegComm.GetValue(ass[i]);
+                strComm[i] = (string)RegComm.GetValue(valueNames[i]);
                 // The whole name must match, so "COM1" is not found in "COM10".
                 if (strComm[i] == portName)
                 {
@@ -479,31 +479,31 @@ namespace PCComm
         /// The argument must be a ComboBox, or the cast throws. Items are the enum names, e.g.
         /// "None" and "Even", which OpenPort and ConnectPort can parse back.
         /// </summary>
-        public void SetParityValues(Object obj)
+        public void SetParityValues(Object comboBox)
         {
-            foreach (string str in Enum.GetNames(typeof(Parity)))
+            foreach (string name in Enum.GetNames(typeof(Parity)))
             {
-                ((ComboBox)obj).Items.Add(str);
+                ((ComboBox)comboBox).Items.Add(name);
             }
         }
         #endregion
 
         #region SetStopBitValues
-        public void SetStopBitValues(Object obj)
+        public void SetStopBitValues(Object comboBox)
         {
-            foreach (string str in Enum.GetNames(typeof(StopBits)))
+            foreach (string name in Enum.GetNames(typeof(StopBits)))
             {
-                ((ComboBox)obj).Items.Add(str);
+                ((ComboBox)comboBox).Items.Add(name);
             }
         }
         #endregion
 
         #region SetPortNameValues
-        public void SetPortNameValues(Object obj)
+        public void SetPortNameValues(Object comboBox)
         {
-            foreach (string str in SerialPort.GetPortNames())
+            foreach (string portName in SerialPort.GetPortNames())
             {
-                ((ComboBox)obj).Items.Add(str);
+                ((ComboBox)comboBox).Items.Add(portName);
             }
         }
         #endregion
@@ -590,7 +590,7 @@ namespace PCComm
 
         #region DeallData
         public string datamsg;
-        public void DealData(Object obj)
+        public void DealData(Object state)
         {
             this._displayWindow.Invoke(new EventHandler(delegate
             {
