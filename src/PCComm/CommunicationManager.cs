@@ -260,7 +260,7 @@ namespace PCComm
                             // pair raises FormatException and an odd count of digits
                             // ArgumentOutOfRangeException; WriteData shows either.
                             for (int i = 0; i < msg.Length; i += 2)
-                                comBuffer[i / 2] = (byte)Convert.ToByte(msg.Substring(i, 2), 16);
+                                comBuffer[i / 2] = Convert.ToByte(msg.Substring(i, 2), 16);
                             return comBuffer;
                     }
                     private string ByteToHex(byte[] comByte)
@@ -336,10 +336,10 @@ namespace PCComm
                         comPort.BaudRate = int.Parse(_baudRate);    //BaudRate
                         // Only the first character is parsed, so a value such as "8" gives 8 data
                         // bits.
-                        comPort.DataBits = int.Parse(_dataBits.Substring(0, 1).ToString()); //DataBits
+                        comPort.DataBits = int.Parse(_dataBits.Substring(0, 1)); //DataBits
                         // The first character is parsed as the numeric enum value, so "2" gives
                         // StopBits.Two. Parity below is parsed by enum name, e.g. "None".
-                        comPort.StopBits = (StopBits)Enum.Parse(typeof(StopBits), _stopBits.Substring(0, 1).ToString()); //StopBits
+                        comPort.StopBits = (StopBits)Enum.Parse(typeof(StopBits), _stopBits.Substring(0, 1)); //StopBits
                         comPort.Parity = (Parity)Enum.Parse(typeof(Parity), _parity);  //Parity
                         comPort.PortName = strComm[index]; //PortName
                         //Open the port
@@ -391,8 +391,8 @@ namespace PCComm
                 _displayWindow.Text = "";
                 // Set the properties of our SerialPort Object 
                 comPort.BaudRate = int.Parse(_baudRate);    //BaudRate 
-                comPort.DataBits = int.Parse(_dataBits.Substring(0, 1).ToString()); //DataBits 
-                comPort.StopBits = (StopBits)Enum.Parse(typeof(StopBits), _stopBits.Substring(0, 1).ToString()); //StopBits 
+                comPort.DataBits = int.Parse(_dataBits.Substring(0, 1)); //DataBits 
+                comPort.StopBits = (StopBits)Enum.Parse(typeof(StopBits), _stopBits.Substring(0, 1)); //StopBits 
                 comPort.Parity = (Parity)Enum.Parse(typeof(Parity), _parity);  //Parity 
                 comPort.PortName = _portName; //PortName 
                 //Open the port 
