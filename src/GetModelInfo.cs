@@ -34,21 +34,21 @@ namespace GALVETEC
             // Lines are split on CRLF only, so a file saved with bare LF line endings stays one
             // entry and the input and output lines are never found. Blank lines are dropped, so
             // they do not shift the expected line order.
-            string[] value = data.Split(new string[] { ("\r\n") }, StringSplitOptions.RemoveEmptyEntries);
+            string[] lines = data.Split(new string[] { ("\r\n") }, StringSplitOptions.RemoveEmptyEntries);
 
-            string[] name;
+            string[] parts;
 
 
             //first line, modelname
-            name = value.Length > 0 ? value[0].Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries) : new string[0];
+            parts = lines.Length > 0 ? lines[0].Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries) : new string[0];
             // Each key must sit on its fixed line: model name first, input second, output third.
             // Contains matches the key anywhere before '=', and text after a second '=' is
             // ignored.
-            if (name.Length > 1 && name[0].Contains("rsModelName"))
+            if (parts.Length > 1 && parts[0].Contains("rsModelName"))
             {
                 // Fields are set one by one, so an early false can leave earlier values already
                 // stored.
-                m_SLSettings.rsmodelName = name[1];
+                m_SLSettings.rsmodelName = parts[1];
             }
             else
             {
@@ -59,11 +59,11 @@ namespace GALVETEC
             }
 
             //second line, input setting
-            name = value.Length > 1 ? value[1].Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries) : new string[0];
-            if (name.Length > 1 && name[0].Contains("rsInput"))
+            parts = lines.Length > 1 ? lines[1].Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries) : new string[0];
+            if (parts.Length > 1 && parts[0].Contains("rsInput"))
             {
                 // A non-numeric value reads as zero, which is refused; negative counts pass.
-                int.TryParse(name[1], out m_SLSettings.rsInput);
+                int.TryParse(parts[1], out m_SLSettings.rsInput);
                 if (m_SLSettings.rsInput == 0)
                 {
                     System.Windows.Forms.MessageBox.Show("Please set a right input parameter first.");
@@ -81,10 +81,10 @@ namespace GALVETEC
             }
 
             //third line, output setting
-            name = value.Length > 2 ? value[2].Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries) : new string[0];
-            if (name.Length > 1 && name[0].Contains("rsOutput"))
+            parts = lines.Length > 2 ? lines[2].Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries) : new string[0];
+            if (parts.Length > 1 && parts[0].Contains("rsOutput"))
             {
-                int.TryParse(name[1], out m_SLSettings.rsOutput);
+                int.TryParse(parts[1], out m_SLSettings.rsOutput);
                 if (m_SLSettings.rsOutput == 0)
                 {
                     System.Windows.Forms.MessageBox.Show("Please set a right output parameter first.");
