@@ -26,20 +26,20 @@ namespace GALVETEC
                 return;
             }
 
-            StreamReader re = new StreamReader(path, Encoding.UTF8);
-            string str = re.ReadToEnd();
-            re.Close();
+            StreamReader reader = new StreamReader(path, Encoding.UTF8);
+            string fileContents = reader.ReadToEnd();
+            reader.Close();
             // Only CRLF line breaks split the file; with bare LF the whole file is one line. Empty
             // lines are dropped, so the first non-empty line must hold the model entry.
-            string[] arr1 = str.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+            string[] lines = fileContents.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
             // Splitting on '=' keeps only the text between the first and second '=' as the value,
             // so "rsModelName=VS0801H" gives "VS0801H"; an empty file yields no parts.
-            string[] arr2 = arr1.Length > 0 ? arr1[0].Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries) : new string[0];
+            string[] modelEntry = lines.Length > 0 ? lines[0].Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries) : new string[0];
             // The key only has to contain "rsModelName", so surrounding text or spaces on the key
             // side still match, but spaces around the value are not trimmed.
-            if (arr2.Length > 1 && arr2[0].Contains("rsModelName"))
+            if (modelEntry.Length > 1 && modelEntry[0].Contains("rsModelName"))
             {
-                prsmodelName = arr2[1];
+                prsmodelName = modelEntry[1];
             }
             else
             {
