@@ -13,7 +13,7 @@ namespace GALVETEC
         {
             this.config = config;
         }
-        public delegate void ConfigControl(System.Windows.Forms.Control control, object obj);
+        public delegate void ConfigControl(System.Windows.Forms.Control control, object data);
         public ContainerControl ContainerControl 
         {
             get 
@@ -37,7 +37,7 @@ namespace GALVETEC
         /// Runs config on the thread that owns control; calls from other threads are marshalled to
         /// the UI thread through form.
         /// </summary>
-        public void Access(System.Windows.Forms.Control control, object obj) 
+        public void Access(System.Windows.Forms.Control control, object data) 
         {
             // With no delegate set there is nothing to run, so the call returns before any thread
             // check.
@@ -47,7 +47,7 @@ namespace GALVETEC
             }
             if (!control.InvokeRequired)
             {
-                config(control, obj);
+                config(control, data);
             }
             else
             {
@@ -60,7 +60,7 @@ namespace GALVETEC
                 ConfigControl C = new ConfigControl(Access);
                 // Invoke blocks until the UI thread has run this same method again, where
                 // InvokeRequired is false and config runs directly.
-                form.Invoke(C, new object[] { control, obj });
+                form.Invoke(C, new object[] { control, data });
             }
         }
     }
