@@ -57,10 +57,9 @@ namespace GALVETEC
                 {
                     return;
                 }
-                ConfigControl C = new ConfigControl(Access);
                 // Invoke blocks until the UI thread has run this same method again, where
                 // InvokeRequired is false and config runs directly.
-                form.Invoke(C, new object[] { control, data });
+                form.Invoke(new ConfigControl(Access), new object[] { control, data });
             }
         }
     }
