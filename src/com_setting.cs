@@ -37,9 +37,9 @@ namespace GALVETEC
                 string scport = prsport.Substring(prsport.IndexOf("M") + 1, 1);
                 int.TryParse(scport, out iComPortIndex);
 
-                foreach (string strComm in this.strComm)
+                foreach (string portName in this.strComm)
                 {
-                    this.combo_com.Items.Add(strComm);
+                    this.combo_com.Items.Add(portName);
                 }
                 if (this.combo_com.Items.Count > 0)
                 {
