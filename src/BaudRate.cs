@@ -63,8 +63,8 @@ namespace GALVETEC
         /// <param name="e">전송 이벤트</param>
         private void btn_baudSetting_Click(object sender, EventArgs e)
         {
-            string readID = ((Button)sender).Name;
-            string data = string.Empty;
+            string btnName = ((Button)sender).Name;
+            string speed = string.Empty;
 
             // Every click first resets all four buttons, so only the clicked one is shown in
             // nextColor.
@@ -73,31 +73,31 @@ namespace GALVETEC
             // bBaudChange is static, so clearing it here affects every BaudRate instance.
             bBaudChange = false;
 
-            if (readID == btn_9600.Name)
+            if (btnName == btn_9600.Name)
             {
-                data = "9600";
+                speed = "9600";
                 baudrate = "9600";
             }
-            else if (readID == btn_19200.Name)
+            else if (btnName == btn_19200.Name)
             {
-                data = "19200";
+                speed = "19200";
                 baudrate = "19200";
             }
-            else if (readID == btn_38400.Name)
+            else if (btnName == btn_38400.Name)
             {
-                data = "38400";
+                speed = "38400";
                 baudrate = "38400";
             }
-            else if (readID == btn_115200.Name)
+            else if (btnName == btn_115200.Name)
             {
                 // Load relabels this button "57600" for VS0108HA; the rate is the one shown.
-                data = btn_115200.Text;
+                speed = btn_115200.Text;
                 baudrate = btn_115200.Text;
             }
 
             // The command is "baud " followed by the chosen speed, for example "baud 38400".
             tbSendText = "baud ";
-            tbSendText += data;
+            tbSendText += speed;
         }
 
         private void BaudRate_Load(object sender, EventArgs e)
