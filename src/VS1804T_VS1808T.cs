@@ -677,7 +677,7 @@ namespace GALVETEC
         private void combo_output_SelectedIndexChanged(object sender, EventArgs e)
         {
             int index = combo_output.SelectedIndex;
-            string tmpStr = "";
+            string outputPart = "";
             switch (m_which_command)
             {
                 case 0:
@@ -686,17 +686,17 @@ namespace GALVETEC
                     // gives "sw ol1".
                     if (index < combo_output.Items.Count - 2)
                     {
-                        tmpStr = "o0" + Convert.ToString(index + 1);
+                        outputPart = "o0" + Convert.ToString(index + 1);
                     }
                     else if (index == combo_output.Items.Count - 2)
                     {
-                        tmpStr = "o*";
+                        outputPart = "o*";
                     }
                     else
                     {
-                        tmpStr = "ol1";
+                        outputPart = "ol1";
                     }
-                    tb_senddata.Text += tmpStr;
+                    tb_senddata.Text += outputPart;
                     break;
                 default:
                     break;
