@@ -204,15 +204,15 @@ namespace GALVETEC
 		private void tasktimer_Elapsed(object sender, ElapsedEventArgs e)
 		{
 			sdt = System.DateTime.Now;
-			DateTime tt = DateTime.Now;
-			DateTime next = tt.AddMinutes(1);
+			DateTime now = DateTime.Now;
+			DateTime next = now.AddMinutes(1);
 
 
 			OleDbParameter[] parameters = new OleDbParameter[] { new OleDbParameter() };
-			TimeSpan ts = sdt.Subtract(lastTime);
+			TimeSpan gap = sdt.Subtract(lastTime);
 			// A gap of two minutes or more since the last tick means runs were missed. This branch
 			// only moves overdue NextRun_DateTime values forward and sends nothing.
-			if (ts.TotalMinutes >= 2)
+			if (gap.TotalMinutes >= 2)
 			{
 				// Both timestamps are cut to the whole minute. Only enabled rows whose next run is
 				// before this minute and whose end is after it are caught up.
@@ -221,7 +221,7 @@ namespace GALVETEC
 				foreach (DataRow dr in dt_Schedule_List.Rows)
 				{
 					model.Item_id1 = Convert.ToInt32(dr["Item_id"]);
-					TimeSpan ts1 = sdt.Subtract(Convert.ToDateTime(dr["NextRun_DateTime"]));
+					TimeSpan overdue = sdt.Subtract(Convert.ToDateTime(dr["NextRun_DateTime"]));
 					if (dr["Repeat"].ToString()=="Once")
 					{
 						// An overdue one-shot is moved to one minute from now, with fractional
@@ -232,7 +232,7 @@ namespace GALVETEC
 					}
 					else if (dr["Repeat"].ToString()=="Minute")
 					{
-						TimeSpan ts2 = sdt.Subtract(Convert.ToDateTime(dr["NextRun_DateTime"]));
+						TimeSpan overdueSpan = sdt.Subtract(Convert.ToDateTime(dr["NextRun_DateTime"]));
 						int minutes = Convert.ToInt32(dr["Condition"]);
 						if (minutes==1)
 						{
@@ -241,16 +241,16 @@ namespace GALVETEC
 						else
 						{
 							// Rounds up to the next multiple of the interval after the old run.
-							// Example: run 10:00, now 10:07, every 3 minutes: x = 2, remainder 1,
+							// Example: run 10:00, now 10:07, every 3 minutes: intervals = 2, remainder 1,
 							// next = 10:00 + 9 = 10:09.
-							double x = Math.Truncate(ts2.TotalMinutes / minutes);
-							if (ts2.TotalMinutes % minutes == 0)
+							double intervals = Math.Truncate(overdueSpan.TotalMinutes / minutes);
+							if (overdueSpan.TotalMinutes % minutes == 0)
 							{
-								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddMinutes(Convert.ToInt32(x) * minutes);
+								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddMinutes(Convert.ToInt32(intervals) * minutes);
 							}
 							else
 							{
-								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddMinutes(Convert.ToInt32(x + 1) * minutes);
+								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddMinutes(Convert.ToInt32(intervals + 1) * minutes);
 							}
 						}
 					}
@@ -259,44 +259,44 @@ namespace GALVETEC
 						int Hours = Convert.ToInt32(dr["Condition"]);
 						if (Hours==1)
 						{
-							DateTime  t1 = Convert.ToDateTime(dr["NextRun_DateTime"]);
-							if ((t1.Minute) > sdt.Minute)
+							DateTime  nextRun = Convert.ToDateTime(dr["NextRun_DateTime"]);
+							if ((nextRun.Minute) > sdt.Minute)
 							{
 								// The minute test decides whether this hour's slot is still ahead.
 								// Example: run 09:30, now 12:10: 2.67 h rounds up to 3 and 30 > 10,
 								// so next is 12:30. At 12:45, 3.25 h truncates to 3 and
 								// 30 <= 45, so next is 3 + 1 hours on, 13:30.
-								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(Math.Ceiling(ts1.TotalHours)));
+								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(Math.Ceiling(overdue.TotalHours)));
 							}
 							else
 							{
-								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(Math.Truncate(ts1.TotalHours)) + 1);
+								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(Math.Truncate(overdue.TotalHours)) + 1);
 							}
 						}
 						else
 						{
 							// Example: run 08:00, now 13:30, every 2 hours: 5.5 / 2 truncates to 2
 							// with remainder 1.5, so next = 08:00 + 6 h = 14:00.
-							double a = Math.Truncate(ts1.TotalHours / Hours);
-							if (ts1.TotalHours % Hours == 0)
+							double intervals = Math.Truncate(overdue.TotalHours / Hours);
+							if (overdue.TotalHours % Hours == 0)
 							{
-								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(a) * Hours);
+								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(intervals) * Hours);
 							}
 							else
 							{
-								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(a + 1) * Hours);
+								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(intervals + 1) * Hours);
 							}
 						}
 					} 
 					else if (dr["Repeat"].ToString()=="Daily")
 					{		      
-						DateTime l1 = Convert.ToDateTime(dr["NextRun_DateTime"]);
+						DateTime nextRun = Convert.ToDateTime(dr["NextRun_DateTime"]);
 						// Formatting and reparsing puts both times on today's date in the current
 						// culture, so CompareTo compares hour and minute only.
-						String Start_Min = l1.ToShortTimeString();
-						String Min = sdt.ToShortTimeString();
-						DateTime s1 = Convert.ToDateTime(Start_Min);
-						if (s1.CompareTo(Convert.ToDateTime(Min)) > 0)
+						String runTimeText = nextRun.ToShortTimeString();
+						String nowText = sdt.ToShortTimeString();
+						DateTime runTime = Convert.ToDateTime(runTimeText);
+						if (runTime.CompareTo(Convert.ToDateTime(nowText)) > 0)
 						{
 							// The new time comes from Start_Hour and Start_Min, not from the
 							// stored run time. A start later than now stays today; otherwise it
@@ -311,12 +311,12 @@ namespace GALVETEC
 					}
 					else if (dr["Repeat"].ToString()=="Weekly")
 					{
-						DateTime t2 = Convert.ToDateTime(dr["NextRun_DateTime"]);
-						String Start_Min = t2.ToShortTimeString();
-						String Min = sdt.ToShortTimeString();
-						DateTime s1 = Convert.ToDateTime(Start_Min);
+						DateTime nextRun = Convert.ToDateTime(dr["NextRun_DateTime"]);
+						String runTimeText = nextRun.ToShortTimeString();
+						String nowText = sdt.ToShortTimeString();
+						DateTime runTime = Convert.ToDateTime(runTimeText);
 						DateTime day = sdt;
-						if (s1.CompareTo(Convert.ToDateTime(Min)) < 0)
+						if (runTime.CompareTo(Convert.ToDateTime(nowText)) < 0)
 						{
 							day= sdt.AddDays(1);
 						}
@@ -425,17 +425,17 @@ namespace GALVETEC
 							com.DisplayWindow = label1;
 						}
 
-						foreach (var str in commandstrings)
+						foreach (var line in commandstrings)
 						{
 
 							// Trailing whitespace is trimmed and CRLF is appended as the line
 							// terminator.
-							com.WriteData(str.TrimEnd() + "\r\n");
+							com.WriteData(line.TrimEnd() + "\r\n");
 							if (File.Exists(@"C:\db\VM0808H\log.txt"))
 							{
 								StreamWriter sw = new StreamWriter(@"C:\db\VM0808H\log.txt", true);
 								sw.Write(System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " ");
-								sw.Write(str.TrimEnd());
+								sw.Write(line.TrimEnd());
 								sw.WriteLine();
 								sw.Flush();
 								sw.Close();
@@ -445,7 +445,7 @@ namespace GALVETEC
 								FileStream fs = new FileStream(@"C:\db\VM0808H\log.txt", FileMode.Append, FileAccess.Write);
 								StreamWriter sw = new StreamWriter(fs);
 								sw.Write(System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " ");
-								sw.Write(str.TrimEnd());
+								sw.Write(line.TrimEnd());
 								sw.WriteLine();
 								sw.Flush();
 								sw.Close();
