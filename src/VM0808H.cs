@@ -64,7 +64,7 @@ namespace GALVETEC
 		public System.Timers.Timer runtimer;
 
 		public bool bBack;
-		DateTime sdt = new DateTime();
+		DateTime tickTime = new DateTime();
 
         internal CommunicationManager Com
         {
@@ -203,40 +203,40 @@ namespace GALVETEC
         }
 		private void tasktimer_Elapsed(object sender, ElapsedEventArgs e)
 		{
-			sdt = System.DateTime.Now;
+			tickTime = System.DateTime.Now;
 			DateTime now = DateTime.Now;
 			DateTime next = now.AddMinutes(1);
 
 
 			OleDbParameter[] parameters = new OleDbParameter[] { new OleDbParameter() };
-			TimeSpan gap = sdt.Subtract(lastTime);
+			TimeSpan gap = tickTime.Subtract(lastTime);
 			// A gap of two minutes or more since the last tick means runs were missed. This branch
 			// only moves overdue NextRun_DateTime values forward and sends nothing.
 			if (gap.TotalMinutes >= 2)
 			{
 				// Both timestamps are cut to the whole minute. Only enabled rows whose next run is
 				// before this minute and whose end is after it are caught up.
-				String list_sql = "select * from T_Schedule_Info where NextRun_DateTime < #" + sdt.ToString("yyyy-MM-dd HH:mm:00") + "# and #" + sdt.ToString("yyyy-MM-dd HH:mm:00") + "#<End_DateTime and Enable=1";
+				String list_sql = "select * from T_Schedule_Info where NextRun_DateTime < #" + tickTime.ToString("yyyy-MM-dd HH:mm:00") + "# and #" + tickTime.ToString("yyyy-MM-dd HH:mm:00") + "#<End_DateTime and Enable=1";
 				DataTable dt_Schedule_List = AccessHelper.ExecuteTable(AccessHelper.ConnectionString, CommandType.Text, list_sql, parameters);
 				foreach (DataRow dr in dt_Schedule_List.Rows)
 				{
 					model.Item_id1 = Convert.ToInt32(dr["Item_id"]);
-					TimeSpan overdue = sdt.Subtract(Convert.ToDateTime(dr["NextRun_DateTime"]));
+					TimeSpan overdue = tickTime.Subtract(Convert.ToDateTime(dr["NextRun_DateTime"]));
 					if (dr["Repeat"].ToString()=="Once")
 					{
 						// An overdue one-shot is moved to one minute from now, with fractional
 						// seconds dropped, so a later ordinary tick's window can pick it up. One
 						// already sent keeps the default date the sender stored and stays as it is.
 						if (Convert.ToDateTime(dr["NextRun_DateTime"]) == new DateTime()) continue;
-						model.NextRun_DateTime1 = Convert.ToDateTime(sdt.ToString("yyyy-MM-dd HH:mm:ss")).AddMinutes(1);
+						model.NextRun_DateTime1 = Convert.ToDateTime(tickTime.ToString("yyyy-MM-dd HH:mm:ss")).AddMinutes(1);
 					}
 					else if (dr["Repeat"].ToString()=="Minute")
 					{
-						TimeSpan overdueSpan = sdt.Subtract(Convert.ToDateTime(dr["NextRun_DateTime"]));
+						TimeSpan overdueSpan = tickTime.Subtract(Convert.ToDateTime(dr["NextRun_DateTime"]));
 						int minutes = Convert.ToInt32(dr["Condition"]);
 						if (minutes==1)
 						{
-							model.NextRun_DateTime1 = Convert.ToDateTime(sdt.ToString("yyyy-MM-dd HH:mm:ss")).AddMinutes(1);
+							model.NextRun_DateTime1 = Convert.ToDateTime(tickTime.ToString("yyyy-MM-dd HH:mm:ss")).AddMinutes(1);
 						}
 						else
 						{
@@ -260,7 +260,7 @@ namespace GALVETEC
 						if (Hours==1)
 						{
 							DateTime  nextRun = Convert.ToDateTime(dr["NextRun_DateTime"]);
-							if ((nextRun.Minute) > sdt.Minute)
+							if ((nextRun.Minute) > tickTime.Minute)
 							{
 								// The minute test decides whether this hour's slot is still ahead.
 								// Example: run 09:30, now 12:10: 2.67 h rounds up to 3 and 30 > 10,
@@ -294,18 +294,18 @@ namespace GALVETEC
 						// Formatting and reparsing puts both times on today's date in the current
 						// culture, so CompareTo compares hour and minute only.
 						String runTimeText = nextRun.ToShortTimeString();
-						String nowText = sdt.ToShortTimeString();
+						String nowText = tickTime.ToShortTimeString();
 						DateTime runTime = Convert.ToDateTime(runTimeText);
 						if (runTime.CompareTo(Convert.ToDateTime(nowText)) > 0)
 						{
 							// The new time comes from Start_Hour and Start_Min, not from the
 							// stored run time. A start later than now stays today; otherwise it
 							// moves to tomorrow.
-							model.NextRun_DateTime1 = new DateTime(sdt.Year, sdt.Month, sdt.Day, Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
+							model.NextRun_DateTime1 = new DateTime(tickTime.Year, tickTime.Month, tickTime.Day, Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
 						}
 						else
 						{
-							model.NextRun_DateTime1 = new DateTime(sdt.Year, sdt.Month, sdt.Day, Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
+							model.NextRun_DateTime1 = new DateTime(tickTime.Year, tickTime.Month, tickTime.Day, Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
 							model.NextRun_DateTime1 = model.NextRun_DateTime1.AddDays(1);
 						}
 					}
@@ -313,12 +313,12 @@ namespace GALVETEC
 					{
 						DateTime nextRun = Convert.ToDateTime(dr["NextRun_DateTime"]);
 						String runTimeText = nextRun.ToShortTimeString();
-						String nowText = sdt.ToShortTimeString();
+						String nowText = tickTime.ToShortTimeString();
 						DateTime runTime = Convert.ToDateTime(runTimeText);
-						DateTime day = sdt;
+						DateTime day = tickTime;
 						if (runTime.CompareTo(Convert.ToDateTime(nowText)) < 0)
 						{
-							day= sdt.AddDays(1);
+							day= tickTime.AddDays(1);
 						}
 						day = new DateTime(day.Year, day.Month, day.Day, Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
 
@@ -333,10 +333,10 @@ namespace GALVETEC
 						// Condition is the day of the month. Example: Condition 5 on the 20th
 						// gives the 5th of next month at Start_Hour:Start_Min. A day equal to
 						// today stays in this month only while its time is still ahead.
-						DateTime month = sdt;
-						if (Convert.ToInt32(dr["Condition"])<sdt.Day || Convert.ToInt32(dr["Condition"])==sdt.Day && new TimeSpan(Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0) <= sdt.TimeOfDay)
+						DateTime month = tickTime;
+						if (Convert.ToInt32(dr["Condition"])<tickTime.Day || Convert.ToInt32(dr["Condition"])==tickTime.Day && new TimeSpan(Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0) <= tickTime.TimeOfDay)
 						{
-							month = sdt.AddMonths(1);
+							month = tickTime.AddMonths(1);
 						}
 						// A day past the month's end, such as 31 in April, moves on to the first
 						// month that has it.
@@ -355,7 +355,7 @@ namespace GALVETEC
 			{
 				// BETWEEN is inclusive, so a row due at the start of the following minute is sent
 				// on this tick. It is advanced before the next tick can match it again.
-				String listSql = "select * from T_Schedule_Info where NextRun_DateTime between #" + sdt.ToString("yyyy-MM-dd HH:mm:00") + "# and #" + next.ToString("yyyy-MM-dd HH:mm:00") + "# and NextRun_DateTime < End_DateTime and Enable=1";
+				String listSql = "select * from T_Schedule_Info where NextRun_DateTime between #" + tickTime.ToString("yyyy-MM-dd HH:mm:00") + "# and #" + next.ToString("yyyy-MM-dd HH:mm:00") + "# and NextRun_DateTime < End_DateTime and Enable=1";
 				DataTable dt_Schedule_List = AccessHelper.ExecuteTable(AccessHelper.ConnectionString, CommandType.Text, listSql, parameters);
 				commandstring = "";
 				if (dt_Schedule_List.Rows.Count > 0)
@@ -469,7 +469,7 @@ namespace GALVETEC
 				}
 			}
 			// The next tick measures its gap from this value.
-			lastTime = sdt;
+			lastTime = tickTime;
 		}
 
 		private void inexistenceComLabel()
