@@ -1113,10 +1113,9 @@ namespace GALVETEC
 			leftBtnshow(pressIndex);
 		}
 
-        private void leftBtnshow(int btnNum)
+        private void leftBtnshow(int pressIndex)
         {
             rtbDisplay.Focus();
-			int pressIndex = btnNum;
 			// Re-clicking the active mode does nothing. UnclickButton and hideControls switch on
 			// m_which_command, so they must run before it changes.
 			if (m_which_command != pressIndex)
@@ -1133,9 +1132,8 @@ namespace GALVETEC
         /// <summary>
         /// Schedule (2) and setting (6) leave the command text as it is.
         /// </summary>
-        private void CombinationCommand(int btnNum)
+        private void CombinationCommand(int pressIndex)
         {
-			int pressIndex = btnNum;
 			switch (pressIndex)
 			{
 				case 1:
