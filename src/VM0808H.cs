@@ -548,7 +548,7 @@ namespace GALVETEC
 			p = new Point();
 
 			bool isNeedSetingOn = true;
-			bool cannotChange = true;
+			bool hasOnOff = true;
 			switch (m_which_command)
 			{
 				case 1:
@@ -570,10 +570,10 @@ namespace GALVETEC
 					}
 					break;
 				default:
-					cannotChange = false;
+					hasOnOff = false;
 					break;
 			}
-			if (cannotChange)
+			if (hasOnOff)
 			{
 				btn_on.Visible = true;
 				btn_off.Visible = true;
@@ -1327,32 +1327,32 @@ namespace GALVETEC
             rtbDisplay.Focus();
 			Button tb = (Button)sender;
 			String btnName = tb.Name;
-			bool bTrueName = false;
+			bool isOn = false;
 			String onOffcommand = String.Empty;
 			if (btnName == btn_on.Name)
 			{
-				bTrueName = true;
+				isOn = true;
 				btn_on.ForeColor = nextColor;
 				btn_off.ForeColor = preColor;
 				onOffcommand = "on";
 			}
 			else if (btnName == btn_off.Name)
 			{
-				bTrueName= false;
+				isOn= false;
 				btn_on.ForeColor = preColor;
 				btn_off.ForeColor = nextColor;
 				onOffcommand = "off";
 			}
 
-			int pro_index = combo_output.SelectedIndex;
+			int output_index = combo_output.SelectedIndex;
 			switch (m_which_command)
 			{
 				case 1:
-					bPowerOn = bTrueName;
+					bPowerOn = isOn;
 					tb_senddata.Text = "sw ";
-					if (pro_index < (combo_output.Items.Count - 1))
+					if (output_index < (combo_output.Items.Count - 1))
 					{
-						tb_senddata.Text += "o0" + Convert.ToString(pro_index + 1) + " ";
+						tb_senddata.Text += "o0" + Convert.ToString(output_index + 1) + " ";
 					}
 					else
 					{
@@ -1361,11 +1361,11 @@ namespace GALVETEC
 					tb_senddata.Text += onOffcommand;
 					break;
 				case 4:
-					bMuteOn = bTrueName;
+					bMuteOn = isOn;
 					tb_senddata.Text = "mute ";
-					if (pro_index < (combo_output.Items.Count - 1))
+					if (output_index < (combo_output.Items.Count - 1))
 					{
-						tb_senddata.Text += "o0" + Convert.ToString(pro_index + 1) + " ";
+						tb_senddata.Text += "o0" + Convert.ToString(output_index + 1) + " ";
 					}
 					else
 					{
@@ -1374,7 +1374,7 @@ namespace GALVETEC
 					tb_senddata.Text += onOffcommand;
 					break;
 				case 7:
-					bPodOn = bTrueName;
+					bPodOn = isOn;
 					tb_senddata.Text = "pod ";
 					tb_senddata.Text += onOffcommand;
 					break;
