@@ -409,8 +409,8 @@ namespace GALVETEC
 							com.comPort.BaudRate = int.Parse(baudrate);
 							// The settings hold text like "1 bit" and "8 bit". Only the leading
 							// digit is parsed.
-							com.comPort.StopBits = (StopBits)Enum.Parse(typeof(StopBits), com_setting1.StopBits.Substring(0,1).ToString());
-							com.comPort.DataBits = int.Parse(com_setting1.DataBits.Substring(0, 1).ToString());
+							com.comPort.StopBits = (StopBits)Enum.Parse(typeof(StopBits), com_setting1.StopBits.Substring(0,1));
+							com.comPort.DataBits = int.Parse(com_setting1.DataBits.Substring(0, 1));
 							com.comPort.Parity = (Parity)Enum.Parse(typeof(Parity), this.com_setting1.Parity);
 							// portId is the port load opened, or the one the connect button chose.
 							com.comPort.PortName = this.portId;
