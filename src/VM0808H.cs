@@ -95,9 +95,8 @@ namespace GALVETEC
 		{
 			OperatingSystem os = Environment.OSVersion;
 			String osVersion = "";
-			PlatformID pid = os.Platform; 
   
-			switch (pid)
+			switch (os.Platform)
 			{     
 				case PlatformID.Win32NT:
 					switch (os.Version.Major)
