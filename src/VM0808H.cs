@@ -478,7 +478,7 @@ namespace GALVETEC
 
 		public delegate void delegateLabelText();
 		
-		private void comm_open_my(string bautrate, string portNum, CommunicationManager comma)
+		private void comm_open_my(string bautrate, string portNum, CommunicationManager manager)
 		{
 			comm.Parity = com_setting1.Parity;
 			comm.StopBits = com_setting1.StopBits;
@@ -492,7 +492,7 @@ namespace GALVETEC
 			comm.OpenPort(com_setting1.strComm);
 		}
 
-		private void comm_connect_my(string bautrate, string portNum, CommunicationManager comma)
+		private void comm_connect_my(string bautrate, string portNum, CommunicationManager manager)
 		{
 			comm.Parity = com_setting1.Parity;
 			comm.StopBits = com_setting1.StopBits;

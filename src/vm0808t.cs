@@ -75,7 +75,7 @@ namespace GALVETEC
 		public System.Timers.Timer tasktimer;
 		private ScheduleBLL bll = new ScheduleBLL();
 		private ScheduleModel model = new ScheduleModel();
-		private DateTime sdt = new DateTime();
+		private DateTime tickTime = new DateTime();
 		private schedule schedule1;
 		private Label label1;
 		public System.Timers.Timer runtimer;
@@ -817,7 +817,7 @@ namespace GALVETEC
 
 			this.tasktimer = new System.Timers.Timer();
 			// Elapsed fires every 60 s on a thread-pool thread. A tick that runs longer than that
-			// can overlap the next, and both share sdt, model and commandstring.
+			// can overlap the next, and both share tickTime, model and commandstring.
 			tasktimer.Interval = 60000;
 			this.tasktimer.Elapsed += new System.Timers.ElapsedEventHandler(tasktimer_Elapsed);
 			this.tasktimer.Enabled = true;
@@ -830,12 +830,12 @@ namespace GALVETEC
 		private void tasktimer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
 		{
 			
-			this.sdt = DateTime.Now;
+			this.tickTime = DateTime.Now;
 			DateTime nextMinute = DateTime.Now.AddMinutes(1);
 			OleDbParameter[] param = new OleDbParameter[] { new OleDbParameter() };
 			// lastTime is set at load and at the end of every tick, so the first tick after start
 			// takes the normal branch.
-			TimeSpan sinceLastTick = sdt.Subtract(lastTime);
+			TimeSpan sinceLastTick = tickTime.Subtract(lastTime);
 			// A gap of two minutes or more since the last tick means ticks were missed. This
 			// branch sends nothing. It only moves each overdue enabled row's NextRun_DateTime
 			// forward past now, and normal ticks take the else branch.
@@ -843,13 +843,13 @@ namespace GALVETEC
 			{
 				// Both bounds are cut to the minute with seconds forced to 00 and written as
 				// Access date literals between # signs.
-				string sql = "select * from T_Schedule_Info where NextRun_DateTime < #" + this.sdt.ToString("yyyy-MM-dd HH:mm:00") + "# and #" + this.sdt.ToString("yyyy-MM-dd HH:mm:00") + "#<End_DateTime and Enable=1";
+				string sql = "select * from T_Schedule_Info where NextRun_DateTime < #" + this.tickTime.ToString("yyyy-MM-dd HH:mm:00") + "# and #" + this.tickTime.ToString("yyyy-MM-dd HH:mm:00") + "#<End_DateTime and Enable=1";
 				DataTable overdueRows = AccessHelper.ExecuteTable(AccessHelper.ConnectionString, CommandType.Text, sql, param);
 				foreach (DataRow dr in overdueRows.Rows)
 				{
 					model.Item_id1 = Convert.ToInt32(dr["Item_id"]);
 					//相差值
-					TimeSpan overdue = sdt.Subtract(Convert.ToDateTime(dr["NextRun_DateTime"]));
+					TimeSpan overdue = tickTime.Subtract(Convert.ToDateTime(dr["NextRun_DateTime"]));
 					
 					if (dr["Repeat"].ToString() == "Once")
 					{
@@ -858,16 +858,16 @@ namespace GALVETEC
 						// up. One already sent keeps the default date the sender stored and stays
 						// as it is.
 						if (Convert.ToDateTime(dr["NextRun_DateTime"]) == new DateTime()) continue;
-						model.NextRun_DateTime1 = Convert.ToDateTime(sdt.ToString("yyyy-MM-dd HH:mm:ss")).AddMinutes(1);//手动添加一分钟
+						model.NextRun_DateTime1 = Convert.ToDateTime(tickTime.ToString("yyyy-MM-dd HH:mm:ss")).AddMinutes(1);//手动添加一分钟
 					}
 					else if (dr["Repeat"].ToString() == "Minute")
 					{
-						TimeSpan minuteOverdue = sdt.Subtract(Convert.ToDateTime(dr["NextRun_DateTime"]));//计算相差的时间
+						TimeSpan minuteOverdue = tickTime.Subtract(Convert.ToDateTime(dr["NextRun_DateTime"]));//计算相差的时间
 						int min = Convert.ToInt32(dr["Condition"]);//分钟值
 						if (min == 1)
 						{
 
-							model.NextRun_DateTime1 = Convert.ToDateTime(sdt.ToString("yyyy-MM-dd HH:mm:ss")).AddMinutes(1);
+							model.NextRun_DateTime1 = Convert.ToDateTime(tickTime.ToString("yyyy-MM-dd HH:mm:ss")).AddMinutes(1);
 						}
 						else
 						{
@@ -892,7 +892,7 @@ namespace GALVETEC
 						if (hour == 1)
 						{
 							DateTime nextRun = Convert.ToDateTime(dr["NextRun_DateTime"]);
-							if (nextRun.Minute > sdt.Minute)
+							if (nextRun.Minute > tickTime.Minute)
 							{
 								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(Math.Ceiling(overdue.TotalHours)));
 							}
@@ -925,15 +925,15 @@ namespace GALVETEC
 						// counts as passed and moves the run to tomorrow.
 						DateTime nextRun = Convert.ToDateTime(dr["NextRun_DateTime"]);
 						string nextRunTime = nextRun.ToShortTimeString();
-						string nowTime = sdt.ToShortTimeString();
+						string nowTime = tickTime.ToShortTimeString();
 						DateTime nextRunToday = System.Convert.ToDateTime(nextRunTime);
 						if (nextRunToday.CompareTo(System.Convert.ToDateTime(nowTime)) > 0)
 						{
-							model.NextRun_DateTime1 = new System.DateTime(sdt.Year, sdt.Month, sdt.Day, Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
+							model.NextRun_DateTime1 = new System.DateTime(tickTime.Year, tickTime.Month, tickTime.Day, Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
 						}
 						else
 						{
-							model.NextRun_DateTime1 = new System.DateTime(sdt.Year, sdt.Month, sdt.Day, Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
+							model.NextRun_DateTime1 = new System.DateTime(tickTime.Year, tickTime.Month, tickTime.Day, Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
 							model.NextRun_DateTime1 = model.NextRun_DateTime1.AddDays(1);
 						}
 					}
@@ -944,12 +944,12 @@ namespace GALVETEC
 						// handed to DateChangeWeek.GetDatebyWeek, which fills time.
 						DateTime nextRun = Convert.ToDateTime(dr["NextRun_DateTime"]);
 						string nextRunTime = nextRun.ToShortTimeString();
-						string nowTime = sdt.ToShortTimeString();
+						string nowTime = tickTime.ToShortTimeString();
 						DateTime nextRunToday = System.Convert.ToDateTime(nextRunTime);
-						DateTime day = sdt;
+						DateTime day = tickTime;
 						if (nextRunToday.CompareTo(System.Convert.ToDateTime(nowTime)) < 0)
 						{
-							day = sdt.AddDays(1);
+							day = tickTime.AddDays(1);
 						}
 						day = new System.DateTime(day.Year, day.Month, day.Day, Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
 
@@ -964,10 +964,10 @@ namespace GALVETEC
 						// its time has come, moves the run to next month. A Condition past the
 						// month's length, such as 31 in April, moves on to the first month that
 						// has it.
-						DateTime month = sdt;
-						if (Convert.ToInt32(dr["Condition"]) < sdt.Day || Convert.ToInt32(dr["Condition"]) == sdt.Day && new TimeSpan(Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0) <= sdt.TimeOfDay)
+						DateTime month = tickTime;
+						if (Convert.ToInt32(dr["Condition"]) < tickTime.Day || Convert.ToInt32(dr["Condition"]) == tickTime.Day && new TimeSpan(Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0) <= tickTime.TimeOfDay)
 						{
-							month = sdt.AddMonths(1);
+							month = tickTime.AddMonths(1);
 						}
 						while (Convert.ToInt32(dr["Condition"]) > System.DateTime.DaysInMonth(month.Year, month.Month))
 						{
@@ -986,7 +986,7 @@ namespace GALVETEC
 				// BETWEEN is inclusive at both ends, so a row due exactly on the next minute
 				// boundary also matches the following tick. Advancing NextRun_DateTime below is
 				// what keeps it from being sent twice. Rows at or past End_DateTime are left out.
-				string sql = "select * from T_Schedule_Info where NextRun_DateTime between #" + this.sdt.ToString("yyyy-MM-dd HH:mm:00") + "# and #" + nextMinute.ToString("yyyy-MM-dd HH:mm:00") + "# and NextRun_DateTime < End_DateTime and Enable=1";
+				string sql = "select * from T_Schedule_Info where NextRun_DateTime between #" + this.tickTime.ToString("yyyy-MM-dd HH:mm:00") + "# and #" + nextMinute.ToString("yyyy-MM-dd HH:mm:00") + "# and NextRun_DateTime < End_DateTime and Enable=1";
 				DataTable dueRows = AccessHelper.ExecuteTable(AccessHelper.ConnectionString, CommandType.Text, sql, param);
 				commandstring = "";
 				if (dueRows.Rows.Count > 0)
@@ -1100,7 +1100,7 @@ namespace GALVETEC
 			}
 			// This is reached only if nothing outside the try threw. Otherwise lastTime stays old,
 			// the next tick sees a gap of two minutes or more, and it takes the catch-up branch.
-			lastTime = sdt;
+			lastTime = tickTime;
 		}
 
 
