@@ -22,17 +22,17 @@ namespace GALVETEC
                             @Repeat,@Condition,@NextRun_DateTime,@EndDateTime,@Enable,@Command)";
             System.Data.OleDb.OleDbParameter[] parms = new System.Data.OleDb.OleDbParameter[]
             {
-                new OleDbParameter("@Item_id",model.Item_id1),
-                new OleDbParameter("@Description",model.Description1),
-                 new OleDbParameter("@StartTime",model.StartTime1),
-                 new OleDbParameter("@Start_Hour",model.Start_Hour1),
-                new OleDbParameter("@Start_Min",model.Start_Min1),
-                new OleDbParameter("@Repeat",model.Repeat1),
-                new OleDbParameter("@Condition",model.Condition1),
-                new OleDbParameter("@NextRun_DateTime",model.NextRun_DateTime1),
-                 new OleDbParameter("@End_DateTime",model.End_DateTime1),
-                new OleDbParameter("@Enable",model.Enable1),
-                new OleDbParameter("@Command",model.Command1)
+                new OleDbParameter("@Item_id",model.Item_id),
+                new OleDbParameter("@Description",model.Description),
+                 new OleDbParameter("@StartTime",model.StartTime),
+                 new OleDbParameter("@Start_Hour",model.Start_Hour),
+                new OleDbParameter("@Start_Min",model.Start_Min),
+                new OleDbParameter("@Repeat",model.Repeat),
+                new OleDbParameter("@Condition",model.Condition),
+                new OleDbParameter("@NextRun_DateTime",model.NextRun_DateTime),
+                 new OleDbParameter("@End_DateTime",model.End_DateTime),
+                new OleDbParameter("@Enable",model.Enable),
+                new OleDbParameter("@Command",model.Command)
             };
             // Returns the affected row count as reported by AccessHelper, 1 for a stored row.
             int i = AccessHelper.ExecuteNonQuery(AccessHelper.ConnectionString,CommandType.Text,sql,parms);
@@ -54,17 +54,17 @@ namespace GALVETEC
             System.Data.OleDb.OleDbParameter[] parms = new System.Data.OleDb.OleDbParameter[]
             {
                 
-                new OleDbParameter("@Description",model.Description1),
-                 new OleDbParameter("@StartTime",model.StartTime1),
-                 new OleDbParameter("@Start_Hour",model.Start_Hour1),
-                new OleDbParameter("@Start_Min",model.Start_Min1),
-                new OleDbParameter("@Repeat",model.Repeat1),
-                new OleDbParameter("@Condition",model.Condition1),
-                 new OleDbParameter("@NextRun_DateTime",model.NextRun_DateTime1),
-                 new OleDbParameter("@End_DateTime",model.End_DateTime1),
-                new OleDbParameter("@Enable",model.Enable1),
-                new OleDbParameter("@Command",model.Command1),
-                 new OleDbParameter("@Item_id",model.Item_id1)
+                new OleDbParameter("@Description",model.Description),
+                 new OleDbParameter("@StartTime",model.StartTime),
+                 new OleDbParameter("@Start_Hour",model.Start_Hour),
+                new OleDbParameter("@Start_Min",model.Start_Min),
+                new OleDbParameter("@Repeat",model.Repeat),
+                new OleDbParameter("@Condition",model.Condition),
+                 new OleDbParameter("@NextRun_DateTime",model.NextRun_DateTime),
+                 new OleDbParameter("@End_DateTime",model.End_DateTime),
+                new OleDbParameter("@Enable",model.Enable),
+                new OleDbParameter("@Command",model.Command),
+                 new OleDbParameter("@Item_id",model.Item_id)
             };
             int i = AccessHelper.ExecuteNonQuery(AccessHelper.ConnectionString, CommandType.Text, sql, parms);
             return i;
@@ -80,8 +80,8 @@ namespace GALVETEC
             // in the SQL.
             System.Data.OleDb.OleDbParameter[] parms = new System.Data.OleDb.OleDbParameter[]
             {
-                 new OleDbParameter("@NextRun_DateTime",model.NextRun_DateTime1),
-                new OleDbParameter("@Item_id",model.Item_id1)
+                 new OleDbParameter("@NextRun_DateTime",model.NextRun_DateTime),
+                new OleDbParameter("@Item_id",model.Item_id)
             };
             int i = AccessHelper.ExecuteNonQuery(AccessHelper.ConnectionString, CommandType.Text, sql, parms);
             return i;
@@ -92,7 +92,7 @@ namespace GALVETEC
         public int deleteSchedule(ScheduleModel model)
         {
             string sql = @"delete from T_Schedule_Info where Item_id = @Item_id";
-            System.Data.OleDb.OleDbParameter parm = new OleDbParameter("@Item_id", model.Item_id1);
+            System.Data.OleDb.OleDbParameter parm = new OleDbParameter("@Item_id", model.Item_id);
             int i = AccessHelper.ExecuteNonQuery(AccessHelper.ConnectionString, CommandType.Text, sql, parm);
             return i;
         }
@@ -102,14 +102,14 @@ namespace GALVETEC
         public DataTable selectScheduleById(ScheduleModel model)
         {
             string sql = @"select Command from T_Schedule_Info where Item_id =@Item_id";
-            System.Data.OleDb.OleDbParameter parm = new OleDbParameter("@Item_id", model.Item_id1);
+            System.Data.OleDb.OleDbParameter parm = new OleDbParameter("@Item_id", model.Item_id);
             DataTable dt = AccessHelper.ExecuteTable(AccessHelper.ConnectionString,CommandType.Text,sql,parm);
             return dt;
         }
         public DataTable selectStartTimeById(ScheduleModel model)
         {
             string sql = @"select StartTime from T_Schedule_Info where Item_id = @Item_id";
-            System.Data.OleDb.OleDbParameter parm = new OleDbParameter("@Item_id", model.Item_id1);
+            System.Data.OleDb.OleDbParameter parm = new OleDbParameter("@Item_id", model.Item_id);
             DataTable dt = AccessHelper.ExecuteTable(AccessHelper.ConnectionString, CommandType.Text, sql, parm);
             return dt;
         }
@@ -139,8 +139,8 @@ namespace GALVETEC
             string sql = @"update T_Schedule_Info set NextRun_DateTime = @NextRun_DateTime where Item_id = @Item_id";
             System.Data.OleDb.OleDbParameter[] parms = new System.Data.OleDb.OleDbParameter[]
             {
-                 new OleDbParameter("@NextRun_DateTime",model.NextRun_DateTime1),
-                new OleDbParameter("@Item_id",model.Item_id1)
+                 new OleDbParameter("@NextRun_DateTime",model.NextRun_DateTime),
+                new OleDbParameter("@Item_id",model.Item_id)
             };
             int i = AccessHelper.ExecuteNonQuery(AccessHelper.ConnectionString, CommandType.Text, sql, parms);
             return i;

@@ -7,16 +7,16 @@ namespace GALVETEC
     /// </summary>
     public class ScheduleModel
     {
-        public int Item_id1 { get; set; }
-        public string Description1 { get; set; }
-        public DateTime StartTime1 { get; set; }
-        public int Start_Hour1 { get; set; }
-        public int Start_Min1 { get; set; }
-        public string Repeat1 { get; set; }
-        public string Condition1 { get; set; }
-        public DateTime NextRun_DateTime1 { get; set; }
-        public DateTime End_DateTime1 { get; set; }
-        public int Enable1 { get; set; }
-        public string Command1 { get; set; }
+        public int Item_id { get; set; }
+        public string Description { get; set; }
+        public DateTime StartTime { get; set; }
+        public int Start_Hour { get; set; }
+        public int Start_Min { get; set; }
+        public string Repeat { get; set; }
+        public string Condition { get; set; }
+        public DateTime NextRun_DateTime { get; set; }
+        public DateTime End_DateTime { get; set; }
+        public int Enable { get; set; }
+        public string Command { get; set; }
     }
 }

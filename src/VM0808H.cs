@@ -219,7 +219,7 @@ namespace GALVETEC
 				DataTable dt_Schedule_List = AccessHelper.ExecuteTable(AccessHelper.ConnectionString, CommandType.Text, list_sql, parameters);
 				foreach (DataRow dr in dt_Schedule_List.Rows)
 				{
-					model.Item_id1 = Convert.ToInt32(dr["Item_id"]);
+					model.Item_id = Convert.ToInt32(dr["Item_id"]);
 					TimeSpan overdue = tickTime.Subtract(Convert.ToDateTime(dr["NextRun_DateTime"]));
 					if (dr["Repeat"].ToString()=="Once")
 					{
@@ -227,7 +227,7 @@ namespace GALVETEC
 						// seconds dropped, so a later ordinary tick's window can pick it up. One
 						// already sent keeps the default date the sender stored and stays as it is.
 						if (Convert.ToDateTime(dr["NextRun_DateTime"]) == new DateTime()) continue;
-						model.NextRun_DateTime1 = Convert.ToDateTime(tickTime.ToString("yyyy-MM-dd HH:mm:ss")).AddMinutes(1);
+						model.NextRun_DateTime = Convert.ToDateTime(tickTime.ToString("yyyy-MM-dd HH:mm:ss")).AddMinutes(1);
 					}
 					else if (dr["Repeat"].ToString()=="Minute")
 					{
@@ -235,7 +235,7 @@ namespace GALVETEC
 						int minutes = Convert.ToInt32(dr["Condition"]);
 						if (minutes==1)
 						{
-							model.NextRun_DateTime1 = Convert.ToDateTime(tickTime.ToString("yyyy-MM-dd HH:mm:ss")).AddMinutes(1);
+							model.NextRun_DateTime = Convert.ToDateTime(tickTime.ToString("yyyy-MM-dd HH:mm:ss")).AddMinutes(1);
 						}
 						else
 						{
@@ -245,11 +245,11 @@ namespace GALVETEC
 							double intervals = Math.Truncate(overdueSpan.TotalMinutes / minutes);
 							if (overdueSpan.TotalMinutes % minutes == 0)
 							{
-								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddMinutes(Convert.ToInt32(intervals) * minutes);
+								model.NextRun_DateTime = Convert.ToDateTime(dr["NextRun_DateTime"]).AddMinutes(Convert.ToInt32(intervals) * minutes);
 							}
 							else
 							{
-								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddMinutes(Convert.ToInt32(intervals + 1) * minutes);
+								model.NextRun_DateTime = Convert.ToDateTime(dr["NextRun_DateTime"]).AddMinutes(Convert.ToInt32(intervals + 1) * minutes);
 							}
 						}
 					}
@@ -265,11 +265,11 @@ namespace GALVETEC
 								// Example: run 09:30, now 12:10: 2.67 h rounds up to 3 and 30 > 10,
 								// so next is 12:30. At 12:45, 3.25 h truncates to 3 and
 								// 30 <= 45, so next is 3 + 1 hours on, 13:30.
-								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(Math.Ceiling(overdue.TotalHours)));
+								model.NextRun_DateTime = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(Math.Ceiling(overdue.TotalHours)));
 							}
 							else
 							{
-								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(Math.Truncate(overdue.TotalHours)) + 1);
+								model.NextRun_DateTime = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(Math.Truncate(overdue.TotalHours)) + 1);
 							}
 						}
 						else
@@ -279,11 +279,11 @@ namespace GALVETEC
 							double intervals = Math.Truncate(overdue.TotalHours / Hours);
 							if (overdue.TotalHours % Hours == 0)
 							{
-								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(intervals) * Hours);
+								model.NextRun_DateTime = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(intervals) * Hours);
 							}
 							else
 							{
-								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(intervals + 1) * Hours);
+								model.NextRun_DateTime = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(intervals + 1) * Hours);
 							}
 						}
 					} 
@@ -300,12 +300,12 @@ namespace GALVETEC
 							// The new time comes from Start_Hour and Start_Min, not from the
 							// stored run time. A start later than now stays today; otherwise it
 							// moves to tomorrow.
-							model.NextRun_DateTime1 = new DateTime(tickTime.Year, tickTime.Month, tickTime.Day, Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
+							model.NextRun_DateTime = new DateTime(tickTime.Year, tickTime.Month, tickTime.Day, Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
 						}
 						else
 						{
-							model.NextRun_DateTime1 = new DateTime(tickTime.Year, tickTime.Month, tickTime.Day, Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
-							model.NextRun_DateTime1 = model.NextRun_DateTime1.AddDays(1);
+							model.NextRun_DateTime = new DateTime(tickTime.Year, tickTime.Month, tickTime.Day, Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
+							model.NextRun_DateTime = model.NextRun_DateTime.AddDays(1);
 						}
 					}
 					else if (dr["Repeat"].ToString()=="Weekly")
@@ -324,7 +324,7 @@ namespace GALVETEC
 						DateTime transformDt = new DateTime();
 						String transforWeek = dr["Condition"].ToString();
 						DateChangeWeek.GetDatebyWeek(ref transformDt, transforWeek, ref day);
-						model.NextRun_DateTime1 = transformDt;
+						model.NextRun_DateTime = transformDt;
 
 					} 
 					else if (dr["Repeat"].ToString()=="Monthly")
@@ -343,7 +343,7 @@ namespace GALVETEC
 						{
 							month = month.AddMonths(1);
 						}
-						model.NextRun_DateTime1 = new DateTime(month.Year, month.Month, Convert.ToInt32(dr["Condition"]), Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
+						model.NextRun_DateTime = new DateTime(month.Year, month.Month, Convert.ToInt32(dr["Condition"]), Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
 					}
 					bll.updateNext_RunTimeFromdormancy(model);
 				}
@@ -388,8 +388,8 @@ namespace GALVETEC
 						// Each command is wrapped in CRLF and the split drops empty entries. A
 						// Command value holding several CRLF lines goes out as several lines.
 						commandstring += "\r\n" + Convert.ToString(dt_Schedule_List.Rows[i]["Command"]) + "\r\n";
-						model.NextRun_DateTime1 = NextRun_DateTime;
-						model.Item_id1 = Convert.ToInt32(Item_id);
+						model.NextRun_DateTime = NextRun_DateTime;
+						model.Item_id = Convert.ToInt32(Item_id);
 						// NextRun_DateTime is stored before any byte is sent, so a send that fails
 						// below is not retried for that occurrence.
 						bll.updateNextRunDateTime(model);

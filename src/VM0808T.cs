@@ -847,7 +847,7 @@ namespace GALVETEC
 				DataTable overdueRows = AccessHelper.ExecuteTable(AccessHelper.ConnectionString, CommandType.Text, sql, param);
 				foreach (DataRow dr in overdueRows.Rows)
 				{
-					model.Item_id1 = Convert.ToInt32(dr["Item_id"]);
+					model.Item_id = Convert.ToInt32(dr["Item_id"]);
 					//相差值
 					TimeSpan overdue = tickTime.Subtract(Convert.ToDateTime(dr["NextRun_DateTime"]));
 					
@@ -858,7 +858,7 @@ namespace GALVETEC
 						// up. One already sent keeps the default date the sender stored and stays
 						// as it is.
 						if (Convert.ToDateTime(dr["NextRun_DateTime"]) == new DateTime()) continue;
-						model.NextRun_DateTime1 = Convert.ToDateTime(tickTime.ToString("yyyy-MM-dd HH:mm:ss")).AddMinutes(1);//手动添加一分钟
+						model.NextRun_DateTime = Convert.ToDateTime(tickTime.ToString("yyyy-MM-dd HH:mm:ss")).AddMinutes(1);//手动添加一分钟
 					}
 					else if (dr["Repeat"].ToString() == "Minute")
 					{
@@ -867,7 +867,7 @@ namespace GALVETEC
 						if (min == 1)
 						{
 
-							model.NextRun_DateTime1 = Convert.ToDateTime(tickTime.ToString("yyyy-MM-dd HH:mm:ss")).AddMinutes(1);
+							model.NextRun_DateTime = Convert.ToDateTime(tickTime.ToString("yyyy-MM-dd HH:mm:ss")).AddMinutes(1);
 						}
 						else
 						{
@@ -878,11 +878,11 @@ namespace GALVETEC
 							double dDiff = Math.Truncate(minuteOverdue.TotalMinutes / min);
 							if (minuteOverdue.TotalMinutes % min == 0)
 							{
-								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddMinutes(Convert.ToInt32(dDiff) * min);
+								model.NextRun_DateTime = Convert.ToDateTime(dr["NextRun_DateTime"]).AddMinutes(Convert.ToInt32(dDiff) * min);
 							}
 							else
 							{
-								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddMinutes((Convert.ToInt32(dDiff) + 1) * min);
+								model.NextRun_DateTime = Convert.ToDateTime(dr["NextRun_DateTime"]).AddMinutes((Convert.ToInt32(dDiff) + 1) * min);
 							}
 						}
 					}
@@ -894,11 +894,11 @@ namespace GALVETEC
 							DateTime nextRun = Convert.ToDateTime(dr["NextRun_DateTime"]);
 							if (nextRun.Minute > tickTime.Minute)
 							{
-								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(Math.Ceiling(overdue.TotalHours)));
+								model.NextRun_DateTime = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(Math.Ceiling(overdue.TotalHours)));
 							}
 							else
 							{
-								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(Math.Truncate(overdue.TotalHours)) + 1);
+								model.NextRun_DateTime = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours(Convert.ToInt32(Math.Truncate(overdue.TotalHours)) + 1);
 							}
 						}
 						else
@@ -909,11 +909,11 @@ namespace GALVETEC
 							double dDiff = Math.Truncate(overdue.TotalHours / hour);
 							if (overdue.TotalHours % hour == 0)
 							{
-								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours((Convert.ToInt32(dDiff)) * hour);
+								model.NextRun_DateTime = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours((Convert.ToInt32(dDiff)) * hour);
 							}
 							else
 							{
-								model.NextRun_DateTime1 = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours((Convert.ToInt32(dDiff) + 1) * hour);
+								model.NextRun_DateTime = Convert.ToDateTime(dr["NextRun_DateTime"]).AddHours((Convert.ToInt32(dDiff) + 1) * hour);
 							}
 						}
 					}
@@ -929,12 +929,12 @@ namespace GALVETEC
 						DateTime nextRunToday = System.Convert.ToDateTime(nextRunTime);
 						if (nextRunToday.CompareTo(System.Convert.ToDateTime(nowTime)) > 0)
 						{
-							model.NextRun_DateTime1 = new System.DateTime(tickTime.Year, tickTime.Month, tickTime.Day, Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
+							model.NextRun_DateTime = new System.DateTime(tickTime.Year, tickTime.Month, tickTime.Day, Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
 						}
 						else
 						{
-							model.NextRun_DateTime1 = new System.DateTime(tickTime.Year, tickTime.Month, tickTime.Day, Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
-							model.NextRun_DateTime1 = model.NextRun_DateTime1.AddDays(1);
+							model.NextRun_DateTime = new System.DateTime(tickTime.Year, tickTime.Month, tickTime.Day, Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
+							model.NextRun_DateTime = model.NextRun_DateTime.AddDays(1);
 						}
 					}
 					else if (dr["Repeat"].ToString() == "Weekly")
@@ -956,7 +956,7 @@ namespace GALVETEC
 						DateTime time = new DateTime();
 						string weekDay = dr["Condition"].ToString();
 						DateChangeWeek.GetDatebyWeek(ref time, weekDay, ref day);
-						model.NextRun_DateTime1 = time;
+						model.NextRun_DateTime = time;
 					}
 					else if (dr["Repeat"].ToString() == "Monthly")
 					{
@@ -973,7 +973,7 @@ namespace GALVETEC
 						{
 							month = month.AddMonths(1);
 						}
-						model.NextRun_DateTime1 = new System.DateTime(month.Year, month.Month, Convert.ToInt32(dr["Condition"]), Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
+						model.NextRun_DateTime = new System.DateTime(month.Year, month.Month, Convert.ToInt32(dr["Condition"]), Convert.ToInt32(dr["Start_Hour"]), Convert.ToInt32(dr["Start_Min"]), 0);
 
 					}
 					// Each row is written back on its own. A failure partway leaves the earlier
@@ -1026,8 +1026,8 @@ namespace GALVETEC
 						// lines are dropped.
 						commandstring = commandstring + "\r\n" + Convert.ToString(dueRows.Rows[j]["Command"]) + "\r\n";
 
-						model.NextRun_DateTime1 = nextRunDateTime;
-						model.Item_id1 = Convert.ToInt32(scheduleId);
+						model.NextRun_DateTime = nextRunDateTime;
+						model.Item_id = Convert.ToInt32(scheduleId);
 						// The schedule is advanced before anything is sent, so a port failure
 						// below still moves the row on and its command is not retried.
 						bll.updateNextRunDateTime(model);

@@ -123,16 +123,16 @@ namespace GALVETEC
                 return null;
             }
             ScheduleModel model = new ScheduleModel();
-            model.Description1 = tb_description.Text;
-            model.Command1 = tb_command.Text.Trim();
-            model.StartTime1 = start;
-            model.Start_Hour1 = start.Hour;
-            model.Start_Min1 = start.Minute;
-            model.Repeat1 = repeat;
-            model.Condition1 = condition;
-            model.NextRun_DateTime1 = next;
-            model.End_DateTime1 = end;
-            model.Enable1 = chk_enable.Checked ? 1 : 0;
+            model.Description = tb_description.Text;
+            model.Command = tb_command.Text.Trim();
+            model.StartTime = start;
+            model.Start_Hour = start.Hour;
+            model.Start_Min = start.Minute;
+            model.Repeat = repeat;
+            model.Condition = condition;
+            model.NextRun_DateTime = next;
+            model.End_DateTime = end;
+            model.Enable = chk_enable.Checked ? 1 : 0;
             return model;
         }
 
@@ -169,11 +169,11 @@ namespace GALVETEC
                 {
                     max = Math.Max(max, Convert.ToInt32(row["Item_id"]));
                 }
-                model.Item_id1 = max + 1;
+                model.Item_id = max + 1;
                 bool added = bll.AddSchdule(model);
                 loadList();
-                choose(model.Item_id1);
-                showMsg(added ? "Schedule " + model.Item_id1 + " added, next run " + model.NextRun_DateTime1.ToString("yyyy-MM-dd HH:mm") + "." : "The schedule was not added.");
+                choose(model.Item_id);
+                showMsg(added ? "Schedule " + model.Item_id + " added, next run " + model.NextRun_DateTime.ToString("yyyy-MM-dd HH:mm") + "." : "The schedule was not added.");
             }
             catch (Exception ex)
             {
@@ -191,11 +191,11 @@ namespace GALVETEC
                 {
                     return;
                 }
-                model.Item_id1 = id;
+                model.Item_id = id;
                 bool updated = bll.UpdateSchedule(model);
                 loadList();
                 choose(id);
-                showMsg(updated ? "Schedule " + id + " updated, next run " + model.NextRun_DateTime1.ToString("yyyy-MM-dd HH:mm") + "." : "Schedule " + id + " was not updated.");
+                showMsg(updated ? "Schedule " + id + " updated, next run " + model.NextRun_DateTime.ToString("yyyy-MM-dd HH:mm") + "." : "Schedule " + id + " was not updated.");
             }
             catch (Exception ex)
             {
@@ -213,7 +213,7 @@ namespace GALVETEC
                     return;
                 }
                 ScheduleModel model = new ScheduleModel();
-                model.Item_id1 = id;
+                model.Item_id = id;
                 bool deleted = bll.DeleteSchedule(model);
                 loadList();
                 showMsg(deleted ? "Schedule " + id + " deleted." : "Schedule " + id + " was not deleted.");

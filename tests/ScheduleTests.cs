@@ -63,8 +63,8 @@ namespace GALVETEC.Tests
         {
             Assert.True(new ScheduleBLL().AddSchdule(new ScheduleModel
             {
-                Item_id1 = id, Description1 = repeat, Command1 = "sw i0" + id, StartTime1 = start, Start_Hour1 = start.Hour, Start_Min1 = start.Minute,
-                Repeat1 = repeat, Condition1 = condition, NextRun_DateTime1 = nextRun, End_DateTime1 = DateTime.Now.AddYears(1), Enable1 = 1
+                Item_id = id, Description = repeat, Command = "sw i0" + id, StartTime = start, Start_Hour = start.Hour, Start_Min = start.Minute,
+                Repeat = repeat, Condition = condition, NextRun_DateTime = nextRun, End_DateTime = DateTime.Now.AddYears(1), Enable = 1
             }));
         }
 
